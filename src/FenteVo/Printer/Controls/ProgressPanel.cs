@@ -1,0 +1,96 @@
+using FenteVo.GUI;
+using System;
+using System.ComponentModel;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace FenteVo.Printer.Controls
+{
+    public class ProgressPanel : UserControl
+    {
+        public BackgroundWorker RunningWorker { get; set; }
+        public String ProgressText
+        {
+            get { return progress_text.Text; }
+            set { progress_text.Text = value; }
+        }
+        public int ProgressValue
+        {
+            get { return progressBar.Value; }
+            set { progressBar.Value = value; }
+        }
+
+        public ProgressPanel()
+        {
+            InitializeComponent();
+            // Static setting that turns off cross-thread checks for every control in the process,
+            // so worker threads can set ProgressText and ProgressValue directly.
+            CheckForIllegalCrossThreadCalls = false;
+        }
+
+        public void CancelProcess()
+        {
+            if (RunningWorker != null)
+            {
+                // This only requests cancellation, and throws InvalidOperationException unless the
+                // worker has WorkerSupportsCancellation set.
+                RunningWorker.CancelAsync();
+            }
+            this.Hide();
+        }
+
+        private void InitializeComponent()
+        {
+            progress_text = new Label();
+            progressBar = new ProgressBarEX();
+            SuspendLayout();
+            // 
+            // progress_text
+            // 
+            progress_text.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
+            progress_text.Font = new Font("微软雅黑", 12F, FontStyle.Regular, GraphicsUnit.Point, 134);
+            progress_text.ForeColor = SystemColors.GrayText;
+            progress_text.Location = new Point(0, 10);
+            progress_text.Margin = new Padding(6, 0, 6, 0);
+            progress_text.Name = "progress_text";
+            progress_text.Size = new Size(800, 44);
+            progress_text.TabIndex = 3;
+            progress_text.Text = "正在切片，请稍等 ······";
+            progress_text.TextAlign = ContentAlignment.MiddleCenter;
+            // 
+            // progressBar
+            // 
+            progressBar.AllBackColor = Color.LightGray;
+            progressBar.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
+            progressBar.BorderColor = Color.White;
+            progressBar.IsToolTip = false;
+            progressBar.Location = new Point(0, 65);
+            progressBar.Name = "progressBar";
+            progressBar.ProBackColor = Color.FromArgb(0, 149, 255);
+            progressBar.Radius = 11;
+            progressBar.Size = new Size(800, 20);
+            progressBar.TabIndex = 4;
+            progressBar.Value = 50;
+            // 
+            // ProgressPanel
+            // 
+            AutoScaleDimensions = new SizeF(12F, 24F);
+            AutoScaleMode = AutoScaleMode.Font;
+            Controls.Add(progressBar);
+            Controls.Add(progress_text);
+            Name = "ProgressPanel";
+            Size = new Size(806, 100);
+            ResumeLayout(false);
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null)) components.Dispose();
+            base.Dispose(disposing);
+        }
+
+        private System.ComponentModel.IContainer components;
+        private Label progress_text;
+        private ProgressBarEX progressBar;
+    }
+}

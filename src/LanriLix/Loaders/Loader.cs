@@ -1,0 +1,9 @@
+using LanriLix;
+
+namespace LanriLix.Loaders
+{
+    /// <summary>
+    /// Declares no members and holds no state or behaviour.
+    /// </summary>
+    public class Loader { }
+}
