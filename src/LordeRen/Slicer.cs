@@ -1,9 +1,7 @@
 using System;
 
 using FenteVo.Printer.Controls;
-using FenteVo.Printer.Windows;
 
-using Aw.Controls;
 using LanriLix.Renderers.Shaders;
 using LanriLix.Objects;
 using LanriLix.Math;
@@ -18,7 +16,6 @@ using System.Diagnostics;
 using System.Threading;
 
 using System.Windows;
-using BrasaDex.Common;
 
 namespace LordeRen
 {

@@ -1,10 +1,8 @@
-using FenteVo.Render;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
 using FenteVo.GUI;
 using FenteVo.Printer.Properties;
-using FenteVo.Printer.Utils;
 
 
 namespace FenteVo.Printer.Controls

@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using FenteVo.GUI;
 using FenteVo.Printer.AwSqlData;
-using FenteVo.Printer.Managers;
 using MessageBox = System.Windows.Forms.MessageBox;
 
 namespace FenteVo.Printer.Controls

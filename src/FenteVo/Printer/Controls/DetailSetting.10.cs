@@ -1,29 +1,10 @@
-using FenteVo.Config.SettingItem;
-using FenteVo.GlobalMessageBox;
 using FenteVo.GUI.Commons;
-using FenteVo.GUI.CommunityUtils.Fonts;
-using FenteVo.GUI.CommunityUtils.SkinEngine;
-using FenteVo.GUI.FormObject;
-using FenteVo.GUI.GuiControl;
-using FenteVo.GUI.HelpLabelInfo;
-using FenteVo.GUI.Tile;
-using FenteVo.GUI.TipWindow;
-using FenteVo.GUI.Utils;
-using FenteVo.IOProcess;
-using FenteVo.Printer.Controls.InfillExperimental;
 using FenteVo.Printer.Controls.NewDesign;
-using FenteVo.Printer.Controls.NewPrint;
-using FenteVo.Printer.Keys;
-using FenteVo.Printer.MessageNotice;
-using FenteVo.Printer.Operation;
-using FenteVo.Printer.Profiles;
 using FenteVo.Printer.Properties;
-using FenteVo.Printer.Renou;
 using OpenTK;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using UnitInfo = FenteVo.GUI.Commons.UnitInfo;
 
 namespace FenteVo.Printer.Controls
 {

@@ -5,7 +5,6 @@ using System.ComponentModel.Design;
 using System.Management;
 using FenteVo.Printer.Common;
 using FenteVo.Printer.Controls;
-using FenteVo.Printer.Data;
 using FenteVo.GUI.Commons;
 using FenteVo.Printer.Controls.NewDesign;
 using Newtonsoft.Json;

@@ -1,11 +1,6 @@
-using Aw.GUI.Commons.Utility;
 using FenteVo.GUI.Commons;
-using FenteVo.GUI.Commons.Data.T3DS;
 using FenteVo.Printer.Common;
-using FenteVo.Printer.Controls.DataMember;
 using FenteVo.Printer.Controls.NewDesign;
-using FenteVo.Printer.Page;
-using FenteVo.Printer.Tools;
 using Newtonsoft.Json;
 using OpenTK;
 using OpenTK.Graphics;
@@ -17,8 +12,6 @@ using System.Globalization;
 using System.IO.Ports;
 using System.Linq;
 using System.Windows.Forms;
-using Tool_data;
-using Tools;
 
 namespace FenteVo.Printer.Controls
 {

@@ -2,26 +2,9 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using FenteVo.GUI;
-using Velveren.Utils;
-using FenteVo.Printer.ApiInterface.PrintJob;
-using FenteVo.Printer.ApiInterface;
-using FenteVo.Printer.Config.PrintJobEntity;
-using FenteVo.Printer.Util;
-using FenteVo.Printer.Services.Slice;
-using FenteVo.Printer.Services.SliceMake;
-using FenteVo.Printer.Config;
-using FenteVo.Printer.Util.FtpClient;
 using FenteVo.Printer.Controls.NewDesign;
-using FenteVo.Printer.Model;
-using FenteVo.Printer.Services.Tool;
-using FenteVo.Printer.Services.Informatization;
-using FenteVo.Printer.Util.API;
 using FenteVo.GUI.Commons;
-using FenteVo.Printer.Util.Cache;
-using FenteVo.Printer.Util.Device;
 using Newtonsoft.Json;
-using FenteVo.Printer.Util.Log;
-using FenteVo.Printer.Util.Common;
 
 namespace FenteVo.Printer.Controls
 {

@@ -5,14 +5,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using FenteVo.Printer.AwSqlData;
 using FenteVo.Printer.Common;
-using FenteVo.Printer.Language;
 using FenteVo.GUI.Commons;
 using System.Globalization;
-using FenteVo.Printer.Controllers;
-using FenteVo.Printer.Menus;
-using FenteVo.Printer.Printer;
-using FenteVo.Core.Paths;
-using FenteVo.Printer.RecoverData;
 namespace FenteVo.Printer.Controls
 {
     using Common = FenteVo.GUI.Commons.Common;

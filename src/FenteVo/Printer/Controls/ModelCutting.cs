@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using FenteVo.GUI;
 using FenteVo.Printer.AwSqlData;
-using FenteVo.Printer.Managers;
 using MessageBox = System.Windows.Forms.MessageBox;
 
 namespace FenteVo.Printer.Controls

@@ -6,7 +6,6 @@ using FenteVo.Printer.Common;
 using FenteVo.GUI.Commons;
 
 
-using Puremvc.Net.Patterns.Observer;
 
 namespace FenteVo.Printer.Controls
 {

@@ -5,7 +5,6 @@ using System.Drawing.Drawing2D;
 using FenteVo.Printer.Common;
 using FenteVo.GUI.Commons;
 using LanriLix.Extend.Loaders;
-using Puremvc.Net.Patterns.Observer;
 
 namespace FenteVo.Printer.Controls
 {

@@ -6,22 +6,7 @@ using System.Management;
 using System.Windows.Forms;
 using FenteVo.Printer.Controls;
 using FenteVo.Printer.Controls.NewDesign;
-using FenteVo.Printer.MainWindow.Enum;
-using FenteVo.Printer.MainWindow.Hardware;
-using FenteVo.Printer.MainWindow.Interface;
-using FenteVo.Printer.MainWindow.Languagee;
-using FenteVo.Printer.MainWindow.Model3D;
-using FenteVo.Printer.MainWindow.Model3D.Camera;
-using FenteVo.Printer.MainWindow.PrintingDetails.GCode;
-using FenteVo.Printer.MainWindow.Style;
-using FenteVo.Printer.MainWindow.Trace;
-using FenteVo.Printer.MainWindow.Update;
-using FenteVo.Printer.MainWindow.Util;
 using OpenTK;
-using FenteVo.Printer.MainWindow.DeviceList;
-using FenteVo.Printer.MainWindow.Printer;
-using ShutdownLogFile;
-using Client.Property;
 
 namespace FenteVo.Printer.MainWindow
 {

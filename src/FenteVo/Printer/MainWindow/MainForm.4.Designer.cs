@@ -1,12 +1,10 @@
 using FenteVo.Printer.Controls;
 using FenteVo.Printer.Controls.NewDesign;
-using FenteVo.Utility;
 using OpenTK.Graphics.OpenGL;
 using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using FenteVo.Controls;
 
 namespace FenteVo.Printer.MainWindow
 {

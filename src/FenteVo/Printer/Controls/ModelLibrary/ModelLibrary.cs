@@ -1,11 +1,10 @@
-using Velveren.MTDownloader;
+using Aw.MTDownloader;
 using FenteVo.GUI;
 using FenteVo.GUI.Commons;
 using FenteVo.Printer.AwSqlData;
 using FenteVo.Printer.Common;
 using FenteVo.Printer.MainWindow;
 using FenteVo.Printer.Properties;
-using FenteVo.Printer.MainWindow.Input;
 using MyDownloader.Core;
 using System;
 using System.Collections.Generic;

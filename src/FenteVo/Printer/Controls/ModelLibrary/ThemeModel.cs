@@ -1,9 +1,6 @@
 using FenteVo.Printer.AwSqlData;
 using FenteVo.Printer.Common;
-using FenteVo.Printer.Document.ProfileField;
-using FenteVo.Printer.GLCanvas;
 using FenteVo.Printer.MainWindow;
-using FenteVo.Printer.TransitionEffects;
 using OpenTK;
 using System;
 using System.Collections.Generic;

@@ -7,8 +7,6 @@ using FenteVo.Printer.Common;
 using FenteVo;
 using OpenTK.Graphics.OpenGL;
 using FenteVo.Printer.Controls.NewDesign;
-using FenteVo.Printer.Device;
-using FenteVo.Printer.RequestPrinter;
 using FenteVo.Printer.SocketUtil.Entity;
 using FenteVo.Printer.SocketUtil.Common;
 using Newtonsoft.Json;

@@ -1,7 +1,6 @@
 using System.Windows.Forms;
 using System.Drawing.Drawing2D;
 using FenteVo.Printer.Properties;
-using FenteVo.Printer.GCodeOperate.PrinterStatus;
 using FenteVo.Printer.SocketUtil.NetConnUtil;
 using FenteVo.Printer.Common;
 using FenteVo.Printer.SocketUtil.Entity;

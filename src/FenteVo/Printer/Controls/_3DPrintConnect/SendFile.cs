@@ -1,5 +1,4 @@
 using FenteVo.Printer.MainWindow;
-using FenteVo.Printer.Model;
 using FenteVo.Printer.SocketUtil.NetConnUtil;
 using System;
 

@@ -8,9 +8,7 @@ using System.IO;
 using System.Text;
 using System.Windows.Forms;
 using FenteVo.Printer.UC;
-using FenteVo.Controls.Button;
 using Newtonsoft.Json;
-using NortaVio_3DPrinter.U_PRiNT.Controls;
 
 namespace FenteVo.Printer.Controls._3DPrintConnect.New
 {

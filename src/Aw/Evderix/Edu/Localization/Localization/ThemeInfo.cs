@@ -1,0 +1,4 @@
+namespace Aw.Evderix.Edu.Localization.Localization
+{
+    public class ThemeInfo { }
+}

@@ -1,0 +1,4 @@
+namespace Aw.Fw.ThreeDEngine.Utils
+{
+    public static class CryptorHelper { }
+}

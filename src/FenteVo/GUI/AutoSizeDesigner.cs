@@ -1,0 +1,4 @@
+namespace FenteVo.GUI
+{
+    public class AutoSizeDesigner : System.Windows.Forms.Design.ControlDesigner { }
+}

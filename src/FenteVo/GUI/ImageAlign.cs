@@ -1,0 +1,4 @@
+namespace FenteVo.GUI
+{
+    public enum ImageAlign { MiddleCenter }
+}

@@ -1,0 +1,4 @@
+namespace FenteVo.GUI
+{
+    public class LabelEX : System.Windows.Forms.Label { }
+}

@@ -1,0 +1,4 @@
+namespace FenteVo.GUI
+{
+    public class PictureSon : System.Windows.Forms.PictureBox { }
+}

@@ -1,0 +1,4 @@
+namespace FenteVo.Printer.AwSqlData
+{
+    public class AwAttributesData { }
+}

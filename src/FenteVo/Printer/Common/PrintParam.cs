@@ -1,0 +1,4 @@
+namespace FenteVo.Printer.Common
+{
+    public class PrintParam { }
+}

@@ -1,0 +1,4 @@
+namespace FenteVo.Printer.Controls.ModelLibrary
+{
+    public class UCProcessEllipse : System.Windows.Forms.UserControl { }
+}

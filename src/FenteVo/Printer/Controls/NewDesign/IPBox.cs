@@ -1,0 +1,4 @@
+namespace FenteVo.Printer.Controls.NewDesign
+{
+    public class IPBox : System.Windows.Forms.UserControl { }
+}

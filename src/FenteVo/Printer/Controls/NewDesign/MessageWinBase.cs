@@ -1,0 +1,4 @@
+namespace FenteVo.Printer.Controls.NewDesign
+{
+    public class MessageWinBase : System.Windows.Forms.Form { }
+}

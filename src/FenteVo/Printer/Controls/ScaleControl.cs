@@ -1,0 +1,4 @@
+namespace FenteVo.Printer.Controls
+{
+    public class ScaleControl : System.Windows.Forms.UserControl { }
+}

@@ -1,0 +1,4 @@
+namespace FenteVo.Printer.Controls
+{
+    public class ShadowForm : System.Windows.Forms.Form { }
+}

@@ -1,0 +1,4 @@
+namespace FenteVo.Printer.Controls._3DPrintConnect
+{
+    public class LoadPrinter { }
+}

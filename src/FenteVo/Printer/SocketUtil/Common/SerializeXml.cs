@@ -1,0 +1,4 @@
+namespace FenteVo.Printer.SocketUtil.Common
+{
+    public static class SerializeXml { }
+}

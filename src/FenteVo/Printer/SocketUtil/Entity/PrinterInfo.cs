@@ -1,0 +1,4 @@
+namespace FenteVo.Printer.SocketUtil.Entity
+{
+    public class PrinterInfo { }
+}

@@ -1,0 +1,4 @@
+namespace FenteVo.Printer.SocketUtil.Service
+{
+    public class Serverdata { }
+}

@@ -1,0 +1,4 @@
+namespace FenteVo.Printer.UC
+{
+    public class PrinterType : System.Windows.Forms.UserControl { }
+}

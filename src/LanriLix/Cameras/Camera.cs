@@ -1,0 +1,4 @@
+namespace LanriLix.Cameras
+{
+    public class Camera : LanriLix.Core.Object3D { }
+}

@@ -1,0 +1,4 @@
+namespace LanriLix.Core
+{
+    public class BufferGeometry { }
+}

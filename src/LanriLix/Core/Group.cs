@@ -1,0 +1,4 @@
+namespace LanriLix.Core
+{
+    public class Group : Object3D { }
+}

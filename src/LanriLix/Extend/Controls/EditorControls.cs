@@ -1,0 +1,4 @@
+namespace LanriLix.Extend.Controls
+{
+    public class EditorControls { }
+}

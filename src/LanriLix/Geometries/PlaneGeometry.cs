@@ -1,0 +1,4 @@
+namespace LanriLix.Geometries
+{
+    public class PlaneGeometry : LanriLix.Core.BufferGeometry { }
+}

@@ -1,0 +1,4 @@
+namespace LanriLix.Lights
+{
+    public class HemisphereLight : LanriLix.Core.Object3D { }
+}

@@ -1,0 +1,4 @@
+namespace LanriLix.Materials
+{
+    public class Material { public virtual object Clone() { return null; } }
+}

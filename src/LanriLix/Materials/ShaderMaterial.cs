@@ -1,0 +1,4 @@
+namespace LanriLix.Materials
+{
+    public class ShaderMaterial : Material { }
+}

@@ -1,0 +1,4 @@
+namespace LanriLix.Math
+{
+    public class Vector2 { }
+}

@@ -1,0 +1,4 @@
+namespace LanriLix.Objects
+{
+    public class Mesh : LanriLix.Core.Object3D { }
+}

@@ -1,0 +1,6 @@
+namespace LanriLix.Renderers.Shaders
+{
+    public class Uniform { }
+    public class Uniforms { }
+    public class Attributes { }
+}

@@ -1,0 +1,4 @@
+namespace LanriLix.Scenes
+{
+    public class Scene : LanriLix.Core.Object3D { }
+}

@@ -1,0 +1,4 @@
+namespace LanriLix.Textures
+{
+    public class MipMap { }
+}

@@ -1,0 +1,4 @@
+namespace LanriLix.Utils
+{
+    public static class Object3DHelper { }
+}

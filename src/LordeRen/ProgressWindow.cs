@@ -1,0 +1,4 @@
+namespace LordeRen
+{
+    public class ProgressWindow { }
+}

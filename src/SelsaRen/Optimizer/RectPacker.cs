@@ -1,0 +1,4 @@
+namespace SelsaRen.Optimizer
+{
+    public class RectPacker { }
+}

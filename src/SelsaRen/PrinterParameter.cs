@@ -1,0 +1,4 @@
+namespace SelsaRen
+{
+    public class PrinterParameter { }
+}

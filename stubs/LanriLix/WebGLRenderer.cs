@@ -1,0 +1,4 @@
+namespace LanriLix.Renderers
+{
+    public class WebGLRenderer { }
+}

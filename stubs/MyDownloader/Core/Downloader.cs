@@ -1,0 +1,4 @@
+namespace MyDownloader.Core
+{
+    public class Downloader { }
+}
