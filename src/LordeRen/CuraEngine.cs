@@ -43,7 +43,7 @@ namespace LordeRen
                 {
                     // Expected form is "Progress <step> <percent>". The percent is forwarded with
                     // the step name as the progress text.
-                    if (words[0] == "Progress")
+                    if (words[0] == "Progress" && words.Length > 2)
                     {
                         var progress = 0;
                         if (Int32.TryParse(words[2], out progress))
@@ -117,7 +117,7 @@ namespace LordeRen
                 // Required for Exited, and therefore SliceExit, to fire.
                 sliceProc.EnableRaisingEvents = true;
                 sliceProc.Exited += SliceExit;
-                sliceProc.StartInfo.FileName = WrapQuotes(sliceExeFile);
+                sliceProc.StartInfo.FileName = sliceExeFile;
 
                 StringBuilder argumentBuilder = new StringBuilder();
                 argumentBuilder.Append("slice");
@@ -181,7 +181,7 @@ namespace LordeRen
                 sliceProc = new Process();
                 sliceProc.EnableRaisingEvents = true;
                 sliceProc.Exited += SliceExit;
-                sliceProc.StartInfo.FileName = WrapQuotes(sliceExeFile);
+                sliceProc.StartInfo.FileName = sliceExeFile;
 
                 StringBuilder argumentBuilder = new StringBuilder();
                 argumentBuilder.Append("slice");

@@ -297,6 +297,8 @@ namespace LordeRen
             }
             try
             {
+                // Lets the pending output lines arrive before the wait loop in DoSliceWork ends.
+                sliceProc.WaitForExit();
                 // Releases the process handle. The exit code is not kept.
                 sliceProc.Close();
                 sliceProc = null;

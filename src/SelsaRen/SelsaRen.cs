@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Diagnostics;
 using System.Windows.Forms;
-using OpenTK.Graphics.OpenGL;
 using LanriLix;
 using LanriLix.Cameras;
 using LanriLix.Core;
@@ -177,11 +176,11 @@ namespace SelsaRen
 
             if (printerType == 1)
             {
-                this.quasaTia.ScreenshotSelnotia(backgroundColor, fileName);
+                this.quasaTia.ScreenshotPanowin(backgroundColor, fileName);
             }
             else
             {
-                this.quasaTia.SaveScreenshotCYMENEX(backgroundColor, fileName);
+                this.quasaTia.SaveScreenshotMKS(backgroundColor, fileName);
             }
 
             this.scene.Children[this.frameIndex].Visible = true;
@@ -1127,13 +1126,13 @@ namespace SelsaRen
             }
 
             {
-                PlaneGeometry geometry = new PlaneGeometry(this.printerPamater.PrintAreaWidth,
-                    this.printerPamater.PrintAreaHeight, 1, 1);
+                PlaneGeometry geometry = new PlaneGeometry(this.printerPamater.PrintAreaLength,
+                    this.printerPamater.PrintAreaWidth, 1, 1);
                 geometry.ComputeVertexNormals(false);
 
                 Texture texture = CreateBoundingWallTexture(
+                    (int)printerPamater.PrintAreaLength,
                     (int)printerPamater.PrintAreaWidth,
-                    (int)printerPamater.PrintAreaHeight,
                     false);
 
                 MeshLambertMaterial material = new MeshLambertMaterial()
@@ -1160,13 +1159,13 @@ namespace SelsaRen
             }
 
             {
-                PlaneGeometry geometry = new PlaneGeometry(this.printerPamater.PrintAreaWidth,
-                    this.printerPamater.PrintAreaHeight, 1, 1);
+                PlaneGeometry geometry = new PlaneGeometry(this.printerPamater.PrintAreaLength,
+                    this.printerPamater.PrintAreaWidth, 1, 1);
                 geometry.ComputeVertexNormals(false);
 
                 Texture texture = CreateBoundingWallTexture(
+                    (int)printerPamater.PrintAreaLength,
                     (int)printerPamater.PrintAreaWidth,
-                    (int)printerPamater.PrintAreaHeight,
                     false);
 
                 MeshLambertMaterial material = new MeshLambertMaterial()
@@ -1228,7 +1227,7 @@ namespace SelsaRen
             // Light
             HemisphereLight light = new HemisphereLight(Color.FromArgb(0xffffff), Color.FromArgb(0x202020));
             // The light is a child of the camera, so it moves with the view.
-            light.Position.set(0, 0, 200);
+            light.Position.Set(0, 0, 200);
             this.camera.Add(light);
 
             {

@@ -1,4 +1,12 @@
 namespace FenteVo.GUI
 {
-    public enum ImageAlign { MiddleCenter }
+    /// <summary>
+    /// Where PictureEX puts its background image.
+    /// </summary>
+    public enum ImageAlign
+    {
+        TopCenter,
+        MiddleCenter,
+        BottomCenter
+    }
 }

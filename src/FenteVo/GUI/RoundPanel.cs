@@ -213,6 +213,41 @@ namespace FenteVo.GUI
             return gp;
         }
 
+        /// <summary>
+        /// The bottom corners are rounded and the top is closed square, so the panel sits flush
+        /// under a top neighbour.
+        /// </summary>
+        private GraphicsPath CreateTopClingRound(Rectangle rect, int radius)
+        {
+            GraphicsPath gp = new GraphicsPath();
+
+            gp.AddLine(rect.Left, rect.Top, rect.Right, rect.Top);
+            gp.AddLine(rect.Right, rect.Top, rect.Right, rect.Bottom - radius);
+            gp.AddArc(rect.Right - radius, rect.Bottom - radius, radius, radius, 0, 90);
+
+            gp.AddLine(rect.Right - radius, rect.Bottom, rect.Left + radius, rect.Bottom);
+            gp.AddArc(rect.Left, rect.Bottom - radius, radius, radius, 90, 90);
+            gp.CloseAllFigures();
+            return gp;
+        }
+
+        /// <summary>
+        /// The left corners are rounded and the right side is closed square, so the panel sits
+        /// flush against a right neighbour.
+        /// </summary>
+        private GraphicsPath CreateRightClingRound(Rectangle rect, int radius)
+        {
+            GraphicsPath gp = new GraphicsPath();
+
+            gp.AddArc(rect.Left, rect.Top, radius, radius, 180, 90);
+            gp.AddLine(rect.Left + radius, rect.Top, rect.Right, rect.Top);
+            gp.AddLine(rect.Right, rect.Top, rect.Right, rect.Bottom);
+            gp.AddLine(rect.Right, rect.Bottom, rect.Left + radius, rect.Bottom);
+            gp.AddArc(rect.Left, rect.Bottom - radius, radius, radius, 90, 90);
+            gp.CloseAllFigures();
+            return gp;
+        }
+
         GraphicsPath DrawRoundRect(int x, int y, int width, int height, int radius)
         {
             GraphicsPath gp = new GraphicsPath();

@@ -186,8 +186,12 @@ namespace FenteVo.GUI
 
 		#region WIN API
 
-        [DllImport("user32.dll", ExactSpelling = true, CharSet = CharSet.Auto)]
-		private static extern int GetSystemMetrics(int nIndex);
+        // Mono has no GetSystemMetrics in user32; SM_CYHSCROLL (the only index asked for) is the
+        // horizontal scroll bar height, which SystemInformation gives on every platform.
+		private static int GetSystemMetrics(int nIndex)
+		{
+			return SystemInformation.HorizontalScrollBarHeight;
+		}
 		#endregion WIN API
 
 		#region Constructors

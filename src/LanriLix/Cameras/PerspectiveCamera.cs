@@ -116,7 +116,7 @@ namespace LanriLix.Cameras
             }
 
 
-            ProjectionMatrix.MakePerspective(Fov, Aspect, Near, Far);
+            ProjectionMatrix.MakePerspective((float)fov, Aspect, Near, Far);
         }
 
         public void Orbit(float dx, float dy)

@@ -24,6 +24,14 @@ namespace LanriLix.Materials
             // Applied last, so entries in parameters override the defaults set above.
             SetValues(parameters);
         }
+        protected LineBasicMaterial(LineBasicMaterial other) : base(other)
+        {
+            Color = other.Color;
+            Linewidth = other.Linewidth;
+            Linecap = other.Linecap;
+            Linejoin = other.Linejoin;
+            Fog = other.Fog;
+        }
         public override Object Clone()
         {
             return new LineBasicMaterial((LineBasicMaterial)this);

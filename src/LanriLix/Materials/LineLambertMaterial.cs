@@ -46,6 +46,23 @@ namespace LanriLix.Materials
       SetValues(parameters);
     }
 
+    protected LineLambertMaterial(LineLambertMaterial other) : base(other)
+    {
+      Color = other.Color;
+      Ambient = other.Ambient;
+      Emissive = other.Emissive;
+      WrapAround = other.WrapAround;
+      WrapRgb = other.WrapRgb.Clone();
+      Linewidth = other.Linewidth;
+      Linecap = other.Linecap;
+      Linejoin = other.Linejoin;
+      Reflectivity = other.Reflectivity;
+      RefractionRatio = other.RefractionRatio;
+      Fog = other.Fog;
+      Shading = other.Shading;
+      Skinning = other.Skinning;
+    }
+
     public override object Clone()
     {
       return new LineLambertMaterial(this);

@@ -1,4 +1,12 @@
 namespace LanriLix.Textures
 {
-    public class MipMap { }
+    /// <summary>
+    /// One level of a mipmapped (DDS) texture.
+    /// </summary>
+    public class MipMap
+    {
+        public byte[] Data;
+        public int Width;
+        public int Height;
+    }
 }

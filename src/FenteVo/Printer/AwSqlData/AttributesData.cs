@@ -5,6 +5,8 @@ using System.Data.SQLite;
 
 namespace FenteVo.Printer.AwSqlData
 {
+    using Common = FenteVo.GUI.Commons.Common;
+
     /// <summary>
     /// Static data access for the FenteVo_ModelAttributes table. Every method runs on the shared
     /// SQLiteConnect.conn connection, which must already be open before any call.

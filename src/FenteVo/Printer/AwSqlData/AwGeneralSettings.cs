@@ -7,6 +7,8 @@ using System.Windows.Forms;
 
 namespace FenteVo.Printer.AwSqlData
 {
+    using Common = FenteVo.GUI.Commons.Common;
+
     /// <summary>
     /// One row of FenteVo_NormalSetting. FindAll and FindAttributesData read the title by name and
     /// the last three columns by position 2, 3 and 4, so the table's column order must stay ID,

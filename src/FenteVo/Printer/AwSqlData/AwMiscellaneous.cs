@@ -5,6 +5,8 @@ using System.Collections.Generic;
 using System.Data.SQLite;
 namespace FenteVo.Printer.AwSqlData
 {
+    using Common = FenteVo.GUI.Commons.Common;
+
     /// <summary>
     /// One row of FenteVo_Miscellaneous. titleValue and value are read by position 2 and 3, so the
     /// column order must stay ID, title, titleValue, value.

@@ -17,9 +17,11 @@ namespace FenteVo.Printer.Controls
         /// </summary>
         public AttributesBox(MainForm parent)
         {
+            // The docked editors are built in InitializeComponent with this.mainForm, so it is
+            // stored first.
+            this.mainForm = parent;
             this.InitializeComponent();
 
-            this.mainForm = parent;
             this.barPanel.Visible = false;
             // Docked editors have no close button; only the floating boxes on the main form keep
             // theirs.

@@ -634,8 +634,8 @@ namespace FenteVo.Printer.Controls {
             zSeamX.IsComboBoxText = false;
             zSeamX.IsSuffix = false;
             zSeamX.Location = new System.Drawing.Point(150, 56);
-            zSeamY.Max = (float)3.4028234663852886E+38D;
-            zSeamY.Min = (float)-3.4028234663852886E+38D;
+            zSeamX.Max = (float)3.4028234663852886E+38D;
+            zSeamX.Min = (float)-3.4028234663852886E+38D;
             zSeamX.Multiline = true;
             zSeamX.Name = "zSeamX";
             zSeamX.Radius = 3;

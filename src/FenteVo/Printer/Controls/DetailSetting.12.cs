@@ -1,4 +1,4 @@
-using Aw.Evderix.Edu.Localization;
+using Localization = Aw.Evderix.Edu.Localization.Localization;
 using FenteVo.GUI;
 using FenteVo.GUI.Commons;
 using FenteVo.Printer.Common;

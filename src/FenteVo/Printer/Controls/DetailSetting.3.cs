@@ -15,6 +15,8 @@ using System.Windows.Forms;
 
 namespace FenteVo.Printer.Controls
 {
+    using Common = FenteVo.GUI.Commons.Common;
+
 public partial class DetailSetting : MessageWinBase
 {
 		/// <summary>

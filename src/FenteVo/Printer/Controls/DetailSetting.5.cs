@@ -11,6 +11,8 @@ using FenteVo.Printer.Controls.NewDesign;
 
 namespace FenteVo.Printer.Controls
 {
+    using Common = FenteVo.GUI.Commons.Common;
+
     public partial class DetailSetting : MessageWinBase
 	{
         private void cancel_Click(object sender, EventArgs e)

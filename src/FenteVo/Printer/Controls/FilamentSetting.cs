@@ -24,7 +24,8 @@ namespace FenteVo.Printer.Controls
             isDebug = true;
             // Work on a copy so edits are not seen by the caller until a save succeeds and the
             // callback runs.
-            localFilamentData = filamentData.Clone();
+            // Without a filament passed in, the current one is edited.
+            localFilamentData = (filamentData ?? CommonData.filamentData1).Clone();
             ConfirmCallback = confirmCallback;
             InitializeComponent();
             this.Title = CommonSetting.GetResource("FilamentSetting", "titleLabel");

@@ -24,9 +24,9 @@ namespace FenteVo.Printer.Controls
             // Hooked here rather than in SetupNumericUpDown. The handler finds a record only after
             // SettingFileOperating has set TextTag, so text set while building the control saves
             // nothing.
-            this.numericUpDownEX5.attributes_setting.TextChanged += NumericUpDownEXDataChanged;
-            this.font_size.attributes_setting.TextChanged += NumericUpDownEXDataChanged;
-            this.numericUpDownEX2.attributes_setting.TextChanged += NumericUpDownEXDataChanged;
+            this.numericUpDownEX5.attributes_setting.textBox.TextChanged += NumericUpDownEXDataChanged;
+            this.font_size.attributes_setting.textBox.TextChanged += NumericUpDownEXDataChanged;
+            this.numericUpDownEX2.attributes_setting.textBox.TextChanged += NumericUpDownEXDataChanged;
             // Must follow InitializeComponent; otherwise the fixed font face assigned there would
             // overwrite the configured one.
             SetFont();
@@ -237,7 +237,7 @@ namespace FenteVo.Printer.Controls
             // TextTag goes first so the TextChanged raised by the next line saves under this
             // record's title, rewriting the value just read.
             this.numericUpDownEX5.attributes_setting.textBox.TextTag = _modelCountLimit.title;
-            this.numericUpDownEX5.attributes_setting.Text = _modelCountLimit.value;
+            this.numericUpDownEX5.attributes_setting.StrText = this.numericUpDownEX5.setValue = _modelCountLimit.value;
             //使用未保存的打印模板
             AwGeneralSettings _unsavedTemplate = AwGeneralSettingsData.FindAttributesData(5);
             // Only the exact string "1" counts as checked; "0", empty or anything else loads
@@ -264,7 +264,7 @@ namespace FenteVo.Printer.Controls
             //字体大小
             AwGeneralSettings _fontSize = AwGeneralSettingsData.FindAttributesData(10);
             this.font_size.attributes_setting.textBox.TextTag = _fontSize.title;
-            this.font_size.attributes_setting.Text = _fontSize.value;
+            this.font_size.attributes_setting.StrText = this.font_size.setValue = _fontSize.value;
 
             //合并顶点
             AwGeneralSettings _mergeVertices = AwGeneralSettingsData.FindAttributesData(12);
@@ -278,7 +278,7 @@ namespace FenteVo.Printer.Controls
             //合并阈值
             AwGeneralSettings _mergeThreshold = AwGeneralSettingsData.FindAttributesData(14);
             this.numericUpDownEX2.attributes_setting.textBox.TextTag = _mergeThreshold.title;
-            this.numericUpDownEX2.attributes_setting.Text = _mergeThreshold.value;
+            this.numericUpDownEX2.attributes_setting.StrText = this.numericUpDownEX2.setValue = _mergeThreshold.value;
             //旋转缩放镜像模型
             AwGeneralSettings _rotationScalingMirorringSwitch = AwGeneralSettingsData.FindAttributesData(15);
             this.checkBox6.Checked = (_rotationScalingMirorringSwitch.value == 1.ToString()) ? true : false;
@@ -368,7 +368,7 @@ namespace FenteVo.Printer.Controls
         /// </summary>
         private void NumericUpDownEXDataChanged(object sender, EventArgs e)
         {
-            TextBoxControl tb = sender as TextBoxControl;
+            CTMTextBox tb = sender as CTMTextBox;
             if(tb!=null)
             {
                 // Looks the record up by title string, not by numeric id. If nothing matches, the
@@ -380,6 +380,7 @@ namespace FenteVo.Printer.Controls
                     // persisted on each text change.
                     awG.value = tb.Text;
                     AwGeneralSettingsData.UpdataAttributesData(awG);
+                    SQLiteConnect.ReadFontFromSQL1();
                 }
             }
         }

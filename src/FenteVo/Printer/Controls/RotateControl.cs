@@ -11,6 +11,8 @@ using LanriLix.Math;
 
 namespace FenteVo.Printer.Controls
 {
+    using Common = FenteVo.GUI.Commons.Common;
+
     public partial class RotateControl : UserControl
     {
         /// <summary>

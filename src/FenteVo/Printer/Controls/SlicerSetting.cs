@@ -279,6 +279,7 @@ namespace FenteVo.Printer.Controls
                                 if (this.localPrinterData.ExtruderCount > 1)
                                 {
                                     data1.ItemName = "FilamentName2";
+                                    data1.ItemValue = this.localFilamentData2.Name;
                                     if (!AwSettings.UpdataSettingsData(data1, out msg))
                                     {
                                         MessageBoxEx.ShowMessage(msg);
@@ -515,7 +516,7 @@ namespace FenteVo.Printer.Controls
             {
                 // The dialog is modal and reports its changes through settingTemplateCallback, not
                 // through its result.
-                new SimpleSetting(this.localPrinterData, this.localTemplateData, this.localFilamentData1, this.localFilamentData2, new Action<AwTemplateData, AwFilamentData, AwFilamentData>(this.settingTemplateCallback)).ShowDialog();
+                new DetailSetting(this.localPrinterData, this.localTemplateData, this.localFilamentData1, this.localFilamentData2, new Action<AwTemplateData, AwFilamentData, AwFilamentData>(this.settingTemplateCallback)).ShowDialog();
             }
         }
 
@@ -527,11 +528,13 @@ namespace FenteVo.Printer.Controls
                 string msg = null;
                 // The previous name is kept so that a failed lookup can restore the selection.
                 // Restoring it raises this handler again with the old name.
+                AwTemplateData old = this.localTemplateData;
                 string name = this.localTemplateData.TemplateName;
                 this.localTemplateData = AwTemplate.FindTemplateDataByName(this.localPrinterData.PrinterName, CommonData.TemplateName2Key(box.SelectedItem.ToString()), this.localFilamentData1.Name, false, out msg);
                 if (this.localTemplateData == null)
                 {
-                    box.SelectedItem = name;
+                    this.localTemplateData = old;
+                    box.SelectedItem = CommonData.TemplateKey2Name(name);
                     MessageBoxEx.ShowMessage(msg);
                 }
                 else

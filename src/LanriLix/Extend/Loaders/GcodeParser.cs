@@ -679,6 +679,16 @@ namespace LanriLix.Extend.Loaders
                             }
                         }
                     }
+                    // The last layer has no layer marker after it, so it is added here.
+                    if (result.GcodeGroup != null && (modelLayer.vertexList.Count > 0 || supportLayer.vertexList.Count > 0 || fillLayer.vertexList.Count > 0 || travelLayer.vertexList.Count > 0))
+                    {
+                        Group layerGroup = new Group();
+                        AddLayerMesh(layerGroup, modelLayer, modelMaterial);
+                        AddLayerMesh(layerGroup, fillLayer, fillMaterial);
+                        AddLayerMesh(layerGroup, supportLayer, supportMaterial);
+                        AddLayerMesh(layerGroup, travelLayer, travelMaterial);
+                        result.GcodeGroup.Add(layerGroup);
+                    }
                 }
             }
             catch (Exception ex)

@@ -28,7 +28,7 @@ namespace FenteVo.Printer.Controls.ModelLibrary
 
         private DownloaderControler_List downList;//下载模型组控制器
 
-        private DispatcherTimer timer;
+        private System.Windows.Forms.Timer timer;
 
         private ThemeModel themeSon;
 
@@ -45,14 +45,14 @@ namespace FenteVo.Printer.Controls.ModelLibrary
         public ModelLibrary(MainForm mForm)
         {
 
-            timer = new DispatcherTimer();
+            timer = new System.Windows.Forms.Timer();
             mainForm = mForm;
 
             this.InitializeComponent();
             this.LoadResourse();
             this.Load += new EventHandler(this.load_model);
             timer.Tick += new EventHandler(this.timer_Tick);
-            timer.Interval = TimeSpan.FromSeconds(1);
+            timer.Interval = 1000;
         }
 
 
@@ -172,7 +172,7 @@ namespace FenteVo.Printer.Controls.ModelLibrary
                 // With an empty queue neither the timer nor the controller is created.
                 if (downloadList.Count > 0)
                 {
-                    timer.Start();
+                    this.BeginInvoke(new Action(timer.Start));
                     downList = new DownloaderControler_List();
 
                     downList.AddDownloader(downloadList);
@@ -215,6 +215,15 @@ namespace FenteVo.Printer.Controls.ModelLibrary
             // is saved so the next listing skips the ring, and the preview is reloaded.
             if (downList.finish)
             {
+                // A file that failed leaves the theme not downloaded: the ring goes back to its start.
+                if (downList.DownloadErrorList.Count > 0)
+                {
+                    timer.Stop();
+                    themeSon.ellipse.Value = 0;
+                    themeSon.ellipse.BackgroundImage = Resources.download;
+                    MessageBoxEx.ShowMessage(CommonSetting.GetResource("ModelLibrary_Model", "Msg1"), "DownLoad ERROR: " + downList.DownloadErrorList[0].ResourceLocation.URL, MessageType.Information);
+                    return;
+                }
                 themeSon.model_image.Image = null;
                 themeSon.model_image.Controls.Clear();
 
@@ -278,7 +287,7 @@ namespace FenteVo.Printer.Controls.ModelLibrary
                 // A missing preview picture is added to the download list with its path cut to
                 // start at "Resources", e.g. "C:\App\Resources\T\p.jpg" becomes
                 // "Resources\T\p.jpg".
-                string PicPath = Application.StartupPath + "\\" + awModelLib.PicPath;
+                string PicPath = Path.Combine(Application.StartupPath, awModelLib.PicPath);
                 if (!File.Exists(PicPath))
                 {
                     string modelLibPath = PicPath.Remove(0, PicPath.IndexOf("Resources"));
@@ -316,7 +325,7 @@ namespace FenteVo.Printer.Controls.ModelLibrary
                     // ServerFolder + "ThemeSelection\a.stl". The local path keeps the full
                     // relative path.
                     mdown.Url = CommonSetting.ReadConfig("ServerFolder") + url.Remove(0, url.IndexOf("ThemeSelection"));//generate url
-                    mdown.LocalPath = Application.StartupPath + "\\" + url; //generate localpath ;
+                    mdown.LocalPath = Path.Combine(Application.StartupPath, url); //generate localpath ;
 
                     // Keys are list positions, so skipped empty entries leave gaps. Download reads
                     // entries by position, not by key.

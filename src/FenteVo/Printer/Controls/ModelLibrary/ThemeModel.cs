@@ -67,7 +67,7 @@ namespace FenteVo.Printer.Controls.ModelLibrary
 		/// </summary>
 		public void LoadImage()
 		{
-			string fileImagePath = Application.StartupPath + "\\" + awModelData.PicPath;
+			string fileImagePath = Path.Combine(Application.StartupPath, awModelData.PicPath);
 			// With no picture file the tile stays blank and the not-downloaded overlay is skipped
 			// as well.
 			if (!File.Exists(fileImagePath))
@@ -115,7 +115,7 @@ namespace FenteVo.Printer.Controls.ModelLibrary
 				foreach (AwModelItem item in modelList)
 				{
 					//获取上传图片本地路径
-					string modelPath = Application.StartupPath + "\\" + item.ModelPath;
+					string modelPath = Path.Combine(Application.StartupPath, item.ModelPath);
 					modelFils.Add(modelPath);
 				}
 

@@ -21,11 +21,11 @@ namespace FenteVo.Printer.Controls.NewDesign
         /// <summary>
         /// 最大数值
         /// </summary>
-        private int max;
+        private double max;
         /// <summary>
         /// 最小数值
         /// </summary>
-        private int min;
+        private double min;
         /// <summary>
         /// 数值改变回调
         /// </summary>
@@ -54,7 +54,7 @@ namespace FenteVo.Printer.Controls.NewDesign
         /// <summary>
         /// 最大数值
         /// </summary>
-        public int Max
+        public double Max
         {
             get { return max; }
             set
@@ -68,7 +68,7 @@ namespace FenteVo.Printer.Controls.NewDesign
         /// <summary>
         /// 最小数值
         /// </summary>
-        public int Min
+        public double Min
         {
             get { return min; }
             set

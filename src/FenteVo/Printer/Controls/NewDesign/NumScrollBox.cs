@@ -8,6 +8,8 @@ using FenteVo.GUI.Commons;
 
 namespace FenteVo.Printer.Controls.NewDesign
 {
+    using Common = FenteVo.GUI.Commons.Common;
+
     /// <summary>
     /// Integer up/down box. The buttons step by one, clamp to Min..Max and report each step.
     /// </summary>

@@ -1,8 +1,12 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using FenteVo.GUI;
+using FenteVo.GUI.Commons;
+using FenteVo.Printer.AwSqlData;
+using FenteVo.Printer.Common;
 
 namespace FenteVo.Printer.Controls.NewDesign
 {
@@ -20,13 +24,41 @@ namespace FenteVo.Printer.Controls.NewDesign
         public SelectMachineWin()
         {
             InitializeComponent();
+            // The printers in use, with the current one selected.
+            string msg;
+            List<string> names = BrasaDex.FindAllPrinterName(out msg);
+            if (names != null)
+            {
+                this.filament_name.Items.AddRange(names.ToArray());
+            }
+            if (CommonData.printerData != null)
+            {
+                this.filament_name.SelectedItem = CommonData.printerData.PrinterName;
+            }
+            if (this.filament_name.SelectedIndex < 0 && this.filament_name.Items.Count > 0)
+            {
+                this.filament_name.SelectedIndex = 0;
+            }
         }
 
         /// <summary>
-        /// Confirming only closes the window. The choice in filament_name is not read here.
+        /// Confirming makes the chosen printer the current one and saves it as PrinterName.
         /// </summary>
         private void buttonEX1_Click(object sender, EventArgs e)
         {
+            if (this.filament_name.SelectedItem != null)
+            {
+                string msg;
+                BrasaDexData data = BrasaDex.FindPrinterParameterByName(this.filament_name.SelectedItem.ToString(), out msg);
+                AwSettingsData setting = new AwSettingsData { IsUsed = true, IsDefault = false, ItemName = "PrinterName", ItemValue = this.filament_name.SelectedItem.ToString() };
+                if (data == null || !AwSettings.UpdataSettingsData(setting, out msg))
+                {
+                    MessageBoxEx.ShowMessage(msg);
+                    return;
+                }
+                CommonData.printerData = data;
+                this.DialogResult = DialogResult.OK;
+            }
             this.Close();
         }
 

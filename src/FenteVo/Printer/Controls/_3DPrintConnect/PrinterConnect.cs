@@ -149,7 +149,8 @@ namespace FenteVo.Printer.Controls._3DPrintConnect
         public void single_completed(object obj)
         {
             PrinterInfo printinfo = obj as PrinterInfo;
-            if (printinfo != null)
+            // A printer announces itself again and again: only its first datagram adds a row.
+            if (printinfo != null && System.Linq.Enumerable.Count(SocketHelper.PrinterList, p => p.IPAddr == printinfo.IPAddr) == 1)
             {
                 set_text(printinfo);
             }

@@ -79,7 +79,7 @@ namespace FenteVo.Printer.SocketUtil.NetConnUtil
                 try
                 {
                     MsgInfo msgInfo = null;
-                    clientSocket.WaitTime = new TimeSpan(10000);
+                    clientSocket.WaitTime = new TimeSpan(0, 0, 10);
                     clientSocket.OnMessage += (sender, e) =>
                     {
                         msgInfo = new MsgInfo("message", e.Data);
@@ -227,7 +227,7 @@ namespace FenteVo.Printer.SocketUtil.NetConnUtil
             }
             catch (Exception ex)
             {
-                if (ex.Message == "由于连接方在一段时间后没有正确答复或连接的主机没有反应，连接尝试失败。")
+                if (ex is SocketException && ((SocketException)ex).SocketErrorCode == SocketError.TimedOut)
                 {
                     if (nullCallback != null)
                     {
@@ -387,10 +387,12 @@ namespace FenteVo.Printer.SocketUtil.NetConnUtil
                     if (successBack != null)
                     {
                         PrinterInfo printer = new PrinterInfo() { Name = svData.printerName, IPAddr = ip4Printer, Type = svData.model, Status = "1" };
+                        CurrentConnPrinter = printer;
                         successBack(printer);
                     }
                     break;
                 case SOCKET_STATUS.ERROR://发生错误
+                case SOCKET_STATUS.CLOSE when bRunning://未收到结果就关闭（如连接被拒绝）
                     if (failedBack != null)
                     {
                         failedBack("Socket error.");

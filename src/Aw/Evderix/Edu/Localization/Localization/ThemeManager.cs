@@ -155,7 +155,7 @@ namespace Aw.Evderix.Edu.Localization.Localization
                 {
                     // The culture is switched before the theme is stored and targets are
                     // refreshed, so resources reload under the new culture.
-                    if (value.Culture != theme.Culture)
+                    if (value.Culture != Theme.Culture)
                     {
                         /* 设置线程的 CurrentUICulture */
                         Thread.CurrentThread.CurrentUICulture = value.Culture;

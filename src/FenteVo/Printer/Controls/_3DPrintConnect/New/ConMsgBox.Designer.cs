@@ -42,7 +42,7 @@ namespace FenteVo.Printer.Controls._3DPrintConnect.New
 			string text = CommonSetting.GetResource("ConMsgBox", "label1").ToString();
 			switch (status)
 			{
-			case PrinterStatus.Error:
+			case PrinterStatus.Err:
 				text = CommonSetting.GetResource("ConMsgBox", "err").ToString();
 				break;
 			case PrinterStatus.Busy:

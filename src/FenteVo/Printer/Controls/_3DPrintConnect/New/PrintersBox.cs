@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using System.Collections.Generic;
 using System.Linq;
 using FenteVo.Printer.SocketUtil.Entity;
+using FenteVo.Printer.Controls.NewDesign;
 
 
 namespace FenteVo.Printer.Controls._3DPrintConnect.New

@@ -1,0 +1,10 @@
+namespace FenteVo.GUI
+{
+    /// <summary>
+    /// GetSystemMetrics indexes.
+    /// </summary>
+    public enum SystemMetrics
+    {
+        SM_CYHSCROLL = 3
+    }
+}

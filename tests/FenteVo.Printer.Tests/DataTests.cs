@@ -1,0 +1,97 @@
+using System;
+using System.IO;
+using System.Linq;
+using Aw.Evderix.Edu.Localization.Localization;
+using FenteVo.Printer.AwSqlData;
+using FenteVo.Printer.Common;
+using Xunit;
+
+namespace FenteVo.Printer.Tests
+{
+    /// <summary>
+    /// Runs on a database built from the shipped Database/*.sql in a temp folder. Every test puts
+    /// back what it changes, since the connection and the theme are shared by the whole run.
+    /// </summary>
+    public class DataTests
+    {
+        static DataTests()
+        {
+            SQLiteConnect.Open(Path.Combine(Path.GetTempPath(), "DataTests_" + Guid.NewGuid().ToString("N") + ".db"));
+        }
+
+        [Fact]
+        public void SettingIsSavedPerIsDefaultRow()
+        {
+            string msg;
+            Assert.True(AwSettings.UpdataSettingsData(new AwSettingsData { ItemName = "TemplateName", ItemValue = "Fine", IsDefault = false, IsUsed = true }, out msg), msg);
+            Assert.Equal("Fine", AwSettings.FindItemValue("TemplateName", false, out msg));
+            Assert.Equal("Standard", AwSettings.FindItemValue("TemplateName", true, out msg));
+            Assert.True(AwSettings.UpdataSettingsData(new AwSettingsData { ItemName = "TemplateName", ItemValue = "Standard", IsDefault = false, IsUsed = true }, out msg), msg);
+            Assert.False(AwSettings.UpdataSettingsData(new AwSettingsData { ItemName = "NoSuchItem", ItemValue = "x", IsUsed = true }, out msg));
+        }
+
+        [Fact]
+        public void TemplateSaveKeepsFactoryRowAndInsertDeleteChangeTheList()
+        {
+            string msg;
+            AwTemplateData user = AwTemplate.FindTemplateDataByName("X-MAKER", "Standard", "PLA", false, out msg);
+            Assert.NotNull(user);
+            float old = user.LayerHeight;
+            user.LayerHeight = 0.15f;
+            Assert.True(AwTemplate.UpdataTemplateData(user, out msg), msg);
+            Assert.Equal(0.15f, AwTemplate.FindTemplateDataByName("X-MAKER", "Standard", "PLA", false, out msg).LayerHeight);
+            Assert.Equal(old, AwTemplate.FindTemplateDataByName("X-MAKER", "Standard", "PLA", true, out msg).LayerHeight);
+            user.LayerHeight = old;
+            Assert.True(AwTemplate.UpdataTemplateData(user, out msg), msg);
+
+            AwTemplateData mine = user.Clone();
+            mine.TemplateName = "Mine";
+            mine.IsUserDefine = true;
+            Assert.True(AwTemplate.InsertTemplateData(mine, out msg), msg);
+            Assert.NotEqual(user.ID, mine.ID);
+            Assert.Contains("Mine", AwTemplate.FindAllTemplateName("X-MAKER", "PLA", out msg));
+            Assert.True(AwTemplate.DeleteTemplateDataByID(mine.ID, out msg), msg);
+            Assert.DoesNotContain("Mine", AwTemplate.FindAllTemplateName("X-MAKER", "PLA", out msg));
+        }
+
+        [Fact]
+        public void TextsComeFromTheSelectedTheme()
+        {
+            ThemeInfo before = ThemeManager.Theme;
+            try
+            {
+                ThemeManager.Theme = ThemeManager.SupportedThemes.First(t => t.Name == "EN");
+                Assert.Equal("Layer height", CommonSetting.GetResource("SlicerSetting", "Msg0"));
+                ThemeManager.Theme = ThemeManager.SupportedThemes.First(t => t.Name == "CN");
+                Assert.Equal("分层厚度", CommonSetting.GetResource("SlicerSetting", "Msg0"));
+                Assert.Equal("Standard", CommonData.TemplateName2Key(CommonData.TemplateKey2Name("Standard")));
+                Assert.Equal("边缘型", CommonData.adhesionList[1]);
+                Assert.Equal(3, CommonData.brimLocationList.Count);
+            }
+            finally
+            {
+                ThemeManager.Theme = before;
+            }
+        }
+
+        [Fact]
+        public void FontSettingIsReloaded()
+        {
+            AwGeneralSettings font = AwGeneralSettingsData.FindAttributesData(9);
+            string old = font.value;
+            try
+            {
+                font.value = "宋体";
+                AwGeneralSettingsData.UpdataAttributesData(font);
+                SQLiteConnect.ReadFontFromSQL1();
+                Assert.Equal("宋体", CommonSetting.m_font);
+            }
+            finally
+            {
+                font.value = old;
+                AwGeneralSettingsData.UpdataAttributesData(font);
+                SQLiteConnect.ReadFontFromSQL1();
+            }
+        }
+    }
+}
