@@ -43,14 +43,15 @@ namespace FenteVo.Printer.Tests
             return group;
         }
 
-        private RunWorkerCompletedEventArgs Slice(string workDir, Group models, Action<CuraEngine, ProgressChangedEventArgs> progress = null)
+        private RunWorkerCompletedEventArgs Slice(string workDir, Group models, Action<CuraEngine> whileRunning = null)
         {
             SelsaRen.SelsaRen viewer = new SelsaRen.SelsaRen(printer) { ModelGroup = models };
             CuraEngine slicer = new CuraEngine(workDir, viewer, printer);
             RunWorkerCompletedEventArgs result = null;
             ManualResetEventSlim done = new ManualResetEventSlim();
             // Started off the test's synchronization context so the worker's events need no pump.
-            Task.Run(() => slicer.SliceAsync((s, e) => { result = e; done.Set(); }, (s, e) => progress?.Invoke(slicer, e))).Wait();
+            Task.Run(() => slicer.SliceAsync((s, e) => { result = e; done.Set(); }, (s, e) => { })).Wait();
+            whileRunning?.Invoke(slicer);
             Assert.True(done.Wait(60000));
             return result;
         }
@@ -100,20 +101,16 @@ namespace FenteVo.Printer.Tests
         public void CancelStopsTheEngineAndLeavesNoResult()
         {
             WriteSettings();
-            bool cancelled = false;
-            RunWorkerCompletedEventArgs e = Slice(WorkDir, Box(60, 190), (slicer, p) =>
+            string gcodeFile = Path.Combine(WorkDir, "WorkSpace", "XSlicer.gcode");
+            File.Delete(gcodeFile);
+            RunWorkerCompletedEventArgs e = Slice(WorkDir, Box(60, 190), slicer =>
             {
-                // Cancels at the engine's first progress line, after the model was written.
-                if (!cancelled && p.UserState != null && (string)p.UserState != "ModelPrepairing" && (string)p.UserState != "Slicing")
-                {
-                    cancelled = true;
-                    slicer.CancelSlicerWorker();
-                }
+                // The engine opens its output file when it starts.
+                Assert.True(SpinWait.SpinUntil(() => File.Exists(gcodeFile), 10000));
+                slicer.CancelSlicerWorker();
             });
 
-            Assert.True(cancelled);
             Assert.True(e.Cancelled);
-            string gcodeFile = Path.Combine(WorkDir, "WorkSpace", "XSlicer.gcode");
             Assert.True(SpinWait.SpinUntil(() => !File.Exists(gcodeFile), 5000));
         }
 

@@ -9,6 +9,7 @@ using System.Windows.Forms;
 using System;
 using System.Drawing;
 using System.IO;
+using System.Linq;
 using FenteVo.Printer.Controls.NewDesign;
 using LanriLix.Core;
 using LanriLix.Extend.Loaders;
@@ -197,6 +198,7 @@ namespace FenteVo.Printer.MainWindow
             this.cut_qiege.Click += new EventHandler(this.cut_qiege_Click);
             this.updata_firmware.Click += new EventHandler(this.updata_firmware_Click);
             this.general_setting.Click += new EventHandler(this.general_setting_Click);
+            this.ConPanel.ConPrintButton.Click += new EventHandler(this.ConPanel_ConPrintButton_Click);
             this.moreMenu = new ContextMenuStrip();
             this.moreMenu.Items.AddRange(new ToolStripItem[] {
                 this.import_file, this.close_product, this.toolStripMenuItemLine4,
@@ -444,7 +446,12 @@ namespace FenteVo.Printer.MainWindow
 
         private void ts_clearplane_Click(object sender, EventArgs e)
         {
-            ModelViewer.CollectionGarbage();
+            ModelViewer.UnSelectedModel();
+            foreach (Object3D model in ModelViewer.ModelGroup.Children.ToArray())
+            {
+                ModelViewer.ModelGroup.Remove(model);
+            }
+            ModelViewer.ClearGcodeModels();
             ModelViewer.SwitchView(true);
         }
 
