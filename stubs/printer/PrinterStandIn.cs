@@ -27,6 +27,7 @@ namespace PrinterStub
         public string LastFile;              // path of the last stored file
         public int LastKind = -1;            // file kind of the last upload (0 file, 1 bin, 2 img, 4 box)
         public int ChunksReceived;
+        public TextWriter Log = TextWriter.Null;
 
         private WebSocketServer server;
 
@@ -38,7 +39,7 @@ namespace PrinterStub
         public void Start()
         {
             Directory.CreateDirectory(Folder);
-            server = new WebSocketServer(Address, 8001) { ReuseAddress = true };
+            server = new WebSocketServer(Address, 8001);
             server.AddWebSocketService<Api>("/ws_api", () => new Api { Printer = this });
             server.Start();
         }
@@ -77,6 +78,7 @@ namespace PrinterStub
 
             protected override void OnMessage(MessageEventArgs e)
             {
+                Printer.Log.WriteLine("<- " + (e.Data.Length > 60 ? e.Data.Substring(0, 60) + "..." : e.Data));
                 Send(Answer(e.Data));
             }
 
@@ -140,6 +142,7 @@ namespace PrinterStub
                     string path = Path.Combine(p.Folder, fileName);
                     File.WriteAllBytes(path, content.ToArray());
                     p.LastFile = path;
+                    p.Log.WriteLine("stored " + path);
                     content = null;
                 }
                 return Reply(0, seq, totalSeq, printerName: p.Name);

@@ -15,6 +15,7 @@ namespace PrinterStub
             if (args.Length > 0) printer.Name = args[0];
             if (args.Length > 1) printer.Type = args[1];
             if (args.Length > 3) printer.Status = args[3];
+            printer.Log = Console.Out;
             printer.Start();
             Console.WriteLine("Printer stand-in '" + printer.Name + "' (" + printer.Type + ") at ws://" + printer.Address + ":8001/ws_api, files in " + printer.Folder);
             while (true)

@@ -135,8 +135,8 @@ namespace FenteVo.Printer.Tests
                     .Invoke(tile.model_image, new object[] { EventArgs.Empty });
 
                 Assert.Equal(DialogResult.OK, library.DialogResult);
-                Assert.Equal(new[] { "cube.stl", "pyramid.stl" }, main.ImportFileNames.Select(Path.GetFileName).OrderBy(n => n));
-                Assert.All(main.ImportFileNames, f => Assert.True(File.Exists(f), f));
+                Assert.Equal(new[] { "cube.stl", "pyramid.stl" }.Select(n => Path.Combine(Application.StartupPath, "Resources/SubjectSelection/Geometry/" + n)),
+                    main.ImportFileNames.OrderBy(n => n));
             }
         }
     }

@@ -176,7 +176,8 @@ namespace FenteVo.GUI
 			graphics.SmoothingMode = SmoothingMode.HighQuality;
 			graphics.PixelOffsetMode = PixelOffsetMode.HighQuality;
 			graphics.CompositingQuality = CompositingQuality.HighQuality;
-			Rectangle clipRectangle = e.ClipRectangle;
+			// The item's own rectangle: Mono hands items the whole strip's clip rectangle here.
+			Rectangle clipRectangle = new Rectangle(Point.Empty, Size);
 			// Selected is checked before Pressed, so an item that is both uses HoverColor.
 			if (base.Selected)
 			{

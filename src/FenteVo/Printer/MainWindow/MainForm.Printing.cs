@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.IO;
 using System.Windows.Forms;
+using FenteVo.Printer.Common;
 using FenteVo.Printer.Controls;
 using FenteVo.Printer.Controls._3DPrintConnect;
 using FenteVo.Printer.Controls.NewDesign;
@@ -78,15 +79,15 @@ namespace FenteVo.Printer.MainWindow
             PrinterInfo printer = SocketHelper.CurrentConnPrinter;
             if (printer == null)
             {
-                MessageBoxEx.ShowMessage("No printer is connected. Connect a printer first.");
+                MessageBoxEx.ShowMessage(CommonSetting.GetResource("MainForm", "PrinterNotConnected"));
                 return;
             }
             if (string.IsNullOrEmpty(file) || !File.Exists(file))
             {
-                MessageBoxEx.ShowMessage("There is no file to send. Slice the models first.");
+                MessageBoxEx.ShowMessage(CommonSetting.GetResource("MainForm", "NoFileToSend"));
                 return;
             }
-            progressPanel.ProgressText = "Sending " + Path.GetFileName(file) + " to " + printer.Name + " ······";
+            progressPanel.ProgressText = string.Format(CommonSetting.GetResource("MainForm", "Sending"), Path.GetFileName(file), printer.Name);
             progressPanel.ProgressValue = 0;
             progressPanel.Visible = true;
             progressPanel.BringToFront();
@@ -102,7 +103,7 @@ namespace FenteVo.Printer.MainWindow
         {
             progressPanel.Visible = false;
             string failure = e.Error != null ? e.Error.Message : e.Result as string;
-            MessageBoxEx.ShowMessage(string.IsNullOrEmpty(failure) ? "The file was sent to the printer." : "Sending failed: " + failure);
+            MessageBoxEx.ShowMessage(string.IsNullOrEmpty(failure) ? CommonSetting.GetResource("MainForm", "SendDone") : CommonSetting.GetResource("MainForm", "SendFailed") + failure);
         }
     }
 }

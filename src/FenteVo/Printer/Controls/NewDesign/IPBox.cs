@@ -125,12 +125,12 @@ namespace FenteVo.Printer.Controls.NewDesign
             this.ipText.Font = new Font("微软雅黑", 14F, FontStyle.Regular, GraphicsUnit.Pixel, ((byte)(134)));
             this.ipText.Location = new Point(39, 80);
             this.ipText.Name = "ipText";
-            this.ipText.Size = new Size(300, 26);
+            this.ipText.Size = new Size(260, 26);
             // 
             // connect_btn
             // 
             this.connect_btn.Font = new Font("微软雅黑", 14F, FontStyle.Regular, GraphicsUnit.Pixel, ((byte)(134)));
-            this.connect_btn.Location = new Point(360, 78);
+            this.connect_btn.Location = new Point(320, 78);
             this.connect_btn.Name = "connect_btn";
             this.connect_btn.Size = new Size(100, 30);
             this.connect_btn.Text = "连接";
@@ -146,6 +146,8 @@ namespace FenteVo.Printer.Controls.NewDesign
             // 
             // IPBox
             // 
+            this.AutoScaleDimensions = new SizeF(6F, 12F);
+            this.AutoScaleMode = AutoScaleMode.Font;
             this.BackColor = Color.FromArgb(249, 249, 249);
             this.Controls.Add(this.msgLabel);
             this.Controls.Add(this.connect_btn);

@@ -76,9 +76,8 @@ namespace FenteVo.Printer.Controls._3DPrintConnect.New
         {
             try
             {
-                // The path is relative to the current working directory, not the executable's
-                // folder.
-                FileStream fileStream = new FileStream(@".\PrinterConfig.json", FileMode.Open);
+                // The file lies beside the executable (a ".\" path names no folder off Windows).
+                FileStream fileStream = new FileStream(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PrinterConfig.json"), FileMode.Open);
                 StreamReader sr = new StreamReader(fileStream, Encoding.UTF8);
                 string result = sr.ReadToEnd();
                 sr.Close();
