@@ -126,6 +126,7 @@ namespace LordeRen
                 values["machine_width"] = printer.WorkAreaLength;
                 values["machine_depth"] = printer.WorkAreaWidth;
                 values["machine_height"] = printer.WorkAreaHeight;
+                values["machine_name"] = printer.PrinterName ?? "";
                 values["machine_heated_bed"] = printer.HasHeatedBed;
                 values["machine_center_is_zero"] = printer.MachineCenterIsZero;
                 values["machine_start_gcode"] = printer.StartCode ?? "";

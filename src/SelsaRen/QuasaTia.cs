@@ -199,7 +199,7 @@ namespace SelsaRen
                 {
                     // Empty view: the default image is drawn stretched to 640×640. If loading
                     // fails the error is swallowed and pic stays fully transparent.
-                    bmp = (Bitmap)Image.FromFile(Application.StartupPath + "/Resources/Textures/Default3D.png", true);  //加载要显示的图片
+                    bmp = (Bitmap)Image.FromFile(AppDomain.CurrentDomain.BaseDirectory + "/Resources/Textures/Default3D.png", true);  //加载要显示的图片
                     //原始图片的大小属性
                     fileGra.DrawImage(bmp, new Rectangle(0, 0, 640, 640), new Rectangle(0, 0, bmp.Width, bmp.Height), GraphicsUnit.Pixel);
                 }
@@ -320,7 +320,7 @@ namespace SelsaRen
             {
                 try
                 {
-                    bmp = (Bitmap)Image.FromFile(Application.StartupPath + "/Resources/Textures/Default3D.png", true);  //加载要显示的图片
+                    bmp = (Bitmap)Image.FromFile(AppDomain.CurrentDomain.BaseDirectory + "/Resources/Textures/Default3D.png", true);  //加载要显示的图片
                     //原始图片的大小属性
                     fileGra.DrawImage(bmp, new Rectangle(0, 0, 640, 640), new Rectangle(0, 0, bmp.Width, bmp.Height), GraphicsUnit.Pixel);
                 }
@@ -458,7 +458,7 @@ namespace SelsaRen
             {
                 try
                 {
-                    bmp = (Bitmap)Image.FromFile(Application.StartupPath + "/Resources/Textures/Default3D.png", true);  //加载要显示的图片
+                    bmp = (Bitmap)Image.FromFile(AppDomain.CurrentDomain.BaseDirectory + "/Resources/Textures/Default3D.png", true);  //加载要显示的图片
                     //原始图片的大小属性
                     fileGra.DrawImage(bmp, new Rectangle(0, 0, 640, 640), new Rectangle(0, 0, bmp.Width, bmp.Height), GraphicsUnit.Pixel);
                 }

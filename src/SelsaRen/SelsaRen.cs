@@ -634,7 +634,7 @@ namespace SelsaRen
                 Bitmap bmp = new Bitmap((int)imageWidth, (int)imageHeight, PixelFormat.Format32bppArgb);
                 Graphics g = Graphics.FromImage(bmp);
                 g.Clear(Color.FromArgb(80, Color.FromArgb(15266035)));
-                string image_path = Application.StartupPath + "/Resources/Textures/Platform.png";
+                string image_path = AppDomain.CurrentDomain.BaseDirectory + "/Resources/Textures/Platform.png";
                 Image img = Image.FromFile(image_path);
                 int img_x = (int)(imageWidth / 4.0f);
                 int img_y = (int)(imageHeight / 2.0f - (img.Height / img.Width) * (imageWidth / 2.0f));
@@ -936,13 +936,13 @@ namespace SelsaRen
             if (isNormal)
             {
                 boundingWallColor = Color.FromArgb(0xFF, 155, 215, 235);
-                image = Image.FromFile(Application.StartupPath + "/Resources/Textures/Selnotia.png");
+                image = Image.FromFile(AppDomain.CurrentDomain.BaseDirectory + "/Resources/Textures/Selnotia.png");
                 iconSize = (int)(iconSize * 0.8);
             }
             else
             {
                 boundingWallColor = Color.FromArgb(0xFF, 255, 0, 0);
-                image = Image.FromFile(Application.StartupPath + "/Resources/Textures/Warning.png");
+                image = Image.FromFile(AppDomain.CurrentDomain.BaseDirectory + "/Resources/Textures/Warning.png");
                 iconSize = (int)(iconSize * 0.6);
             }
 

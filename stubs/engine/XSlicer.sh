@@ -3,7 +3,7 @@
 # Runs Debian's CuraEngine with the same arguments and turns its output into the lines the program
 # reads: "Progress <step> <percent>", "PrintTime <seconds>", "Filament <extruder> <mm>". From the
 # command line CuraEngine writes placeholder values into the G-code header, so the real header it
-# logs after slicing is put in their place, with the volume and model size the program shows.
+# logs after slicing is put in their place, with the printer, volume and model size the program shows.
 cmd=$1; shift
 for a; do [ "$prev" = "-o" ] && out=$a; prev=$a; done
 head=$(mktemp)
@@ -12,9 +12,11 @@ head=$(mktemp)
 exec CuraEngine "$cmd" -v "$@" > >(
 awk -v head="$head" '
 /^Progress:[^ :]+:/ { split($1, p, ":"); printf "Progress %s %d\n", p[2], $2 * 100; fflush(); next }
+!printer && match($0, /machine_name="[^"]*"/) { printer = substr($0, RSTART + 14, RLENGTH - 15) }
 /^Gcode header after slicing:/ { inhead = 1; next }
 /^End of gcode header\./ {
     inhead = 0
+    print ";PRINTER:" printer > head
     printf ";WIDTH:%d\n;DEPTH:%d\n;HEIGHT:%d\n", mx["X"] - mn["X"] + 0.5, mx["Y"] - mn["Y"] + 0.5, mx["Z"] + 0.5 > head
     next
 }

@@ -4,7 +4,6 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Threading;
-using System.Threading.Tasks;
 using FenteVo.Printer.AwSqlData;
 using LanriLix.Core;
 using LanriLix.Extend.Loaders;
@@ -43,14 +42,24 @@ namespace FenteVo.Printer.Tests
             return group;
         }
 
+        /// <summary>
+        /// Starts a worker from a thread without a synchronization context (the view installs one
+        /// on the test thread that nothing pumps), so its events arrive on pool threads.
+        /// </summary>
+        private static void StartOffContext(Action start)
+        {
+            Thread thread = new Thread(() => start());
+            thread.Start();
+            thread.Join();
+        }
+
         private RunWorkerCompletedEventArgs Slice(string workDir, Group models, Action<CuraEngine> whileRunning = null)
         {
             SelsaRen.SelsaRen viewer = new SelsaRen.SelsaRen(printer) { ModelGroup = models };
             CuraEngine slicer = new CuraEngine(workDir, viewer, printer);
             RunWorkerCompletedEventArgs result = null;
             ManualResetEventSlim done = new ManualResetEventSlim();
-            // Started off the test's synchronization context so the worker's events need no pump.
-            Task.Run(() => slicer.SliceAsync((s, e) => { result = e; done.Set(); }, (s, e) => { })).Wait();
+            StartOffContext(() => slicer.SliceAsync((s, e) => { result = e; done.Set(); }, (s, e) => { }));
             whileRunning?.Invoke(slicer);
             Assert.True(done.Wait(60000));
             return result;
@@ -61,7 +70,7 @@ namespace FenteVo.Printer.Tests
             GcodeResult result = null;
             ManualResetEventSlim done = new ManualResetEventSlim();
             GcodeParser parser = new GcodeParser(parameter, 4);
-            Task.Run(() => parser.LoadeAsync(file, (s, e) => { result = (GcodeResult)e.Result; done.Set(); })).Wait();
+            StartOffContext(() => parser.LoadeAsync(file, (s, e) => { result = (GcodeResult)e.Result; done.Set(); }));
             Assert.True(done.Wait(60000));
             return result;
         }

@@ -29,7 +29,13 @@ namespace FenteVo.Printer.Tests
             public Window()
             {
                 Form.Show();
-                Application.DoEvents();
+                // Until the view's GL control has loaded its scene.
+                FieldInfo loaded = typeof(global::SelsaRen.SelsaRen).GetField("isLoaded", BindingFlags.NonPublic | BindingFlags.Instance);
+                for (int i = 0; i < 200 && (Form.ModelViewer == null || !(bool)loaded.GetValue(Form.ModelViewer)); i++)
+                {
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(20);
+                }
             }
 
             public void Dispose()
@@ -60,6 +66,14 @@ namespace FenteVo.Printer.Tests
         private void Click(string menuItem)
         {
             ((ToolStripItem)typeof(MainForm).GetField(menuItem, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form)).PerformClick();
+        }
+
+        private void OpenPanel(string button, string panel)
+        {
+            if (!Find<Control>(panel).Visible)
+            {
+                Find<Button>(button).PerformClick();
+            }
         }
 
         /// <summary>
@@ -123,7 +137,7 @@ namespace FenteVo.Printer.Tests
         public void TwoQuarterTurnsMakeAHalfTurnStandingOnThePlate()
         {
             Object3D model = AddBox();
-            Find<Button>("rotate_btn").PerformClick();
+            OpenPanel("rotate_btn", "rotate_panel");
             Find<Button>("rotate_panel_btnX").PerformClick();
             Find<Button>("rotate_panel_btnX").PerformClick();
             Assert.Equal(Math.PI, Math.Abs(model.Rotation.X), 4);
@@ -150,6 +164,7 @@ namespace FenteVo.Printer.Tests
         public void MaxSizeFitsThePrintVolume()
         {
             Object3D model = AddBox();
+            OpenPanel("zoom_btn", "zoom_panel");
             Find<Button>("zoom_panel_maxsizebtn").PerformClick();
             global::SelsaRen.PrinterParameter printer = (global::SelsaRen.PrinterParameter)typeof(MainForm)
                 .GetField("printerParameter", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);

@@ -14,14 +14,11 @@ namespace MyDownloader.App
             get { return instance; }
         }
 
-        public bool Started { get; private set; }
-
         /// <summary>
-        /// The downloads live in DownloadManager.Instance; nothing else needs setting up here.
+        /// The downloads live in DownloadManager.Instance; this stand-in has no settings or extensions to load.
         /// </summary>
         public void Start(string[] args)
         {
-            Started = true;
         }
 
         public void Dispose()
@@ -30,7 +27,6 @@ namespace MyDownloader.App
             {
                 d.Abort();
             }
-            Started = false;
         }
     }
 }

@@ -72,6 +72,10 @@ namespace FenteVo.Printer.MainWindow
                 return;
             }
 
+            // The engine replaces the last G-code file, so its preview goes too.
+            this.slicedGcodeFile = null;
+            ModelViewer.ClearGcodeModels();
+            this.slideview_btn.Visible = false;
             this.slicer = new CuraEngine(workDir, ModelViewer, printerParameter);
             this.progressPanel.RunningWorker = this.slicer.SlicerWorker;
             ShowProgress(0);

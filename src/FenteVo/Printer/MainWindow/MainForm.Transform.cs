@@ -233,7 +233,7 @@ namespace FenteVo.Printer.MainWindow
         private void UpdateTransformPanels()
         {
             Object3D obj = SelectedModel;
-            if (obj == null)
+            if (obj == null || updatingTransformPanels)
             {
                 return;
             }
@@ -246,12 +246,29 @@ namespace FenteVo.Printer.MainWindow
                 TextBoxControl[] factorBoxes = { zoom_panel_textx, zoom_panel_texty, zoom_panel_textz };
                 AngleNumScrollBox[] angleBoxes = { rotate_panel_boxX, rotate_panel_boxY, rotate_panel_boxZ };
                 float[] angles = { obj.Rotation.X, obj.Rotation.Y, obj.Rotation.Z };
+                // Only values that differ are written: each write raises the boxes' change events.
                 for (int i = 0; i < 3; i++)
                 {
-                    moveBoxes[i].StartValue = Math.Round(ModelEdit.Axis(obj.Position, i), 2);
-                    sizeBoxes[i].StartValue = Math.Round(ModelEdit.Axis(size, i), 2);
-                    factorBoxes[i].Text = ModelEdit.Axis(obj.Scale, i).ToString(CommonSetting.FloatFormat, Common.InternationCI);
-                    angleBoxes[i].StartValue = ModelEdit.ToDegrees(angles[i]);
+                    double position = Math.Round(ModelEdit.Axis(obj.Position, i), 2);
+                    if (Math.Abs(moveBoxes[i].Value - position) > 0.001)
+                    {
+                        moveBoxes[i].StartValue = position;
+                    }
+                    double length = Math.Round(ModelEdit.Axis(size, i), 2);
+                    if (Math.Abs(sizeBoxes[i].Value - length) > 0.001)
+                    {
+                        sizeBoxes[i].StartValue = length;
+                    }
+                    string factor = ModelEdit.Axis(obj.Scale, i).ToString(CommonSetting.FloatFormat, Common.InternationCI);
+                    if (factorBoxes[i].Text != factor)
+                    {
+                        factorBoxes[i].Text = factor;
+                    }
+                    double angle = ModelEdit.ToDegrees(angles[i]);
+                    if (Math.Abs(angleBoxes[i].Value % 360.0 - angle) > 0.001)
+                    {
+                        angleBoxes[i].StartValue = angle;
+                    }
                 }
                 attributesBox.UpdateText();
             }
@@ -308,15 +325,38 @@ namespace FenteVo.Printer.MainWindow
         }
 
         /// <summary>
+        /// Runs an edit asked for by a panel box; change events the edit raises in the boxes are
+        /// ignored, and the panels are refreshed afterwards when edit returns true.
+        /// </summary>
+        private void ApplyPanelEdit(Func<Object3D, bool> edit)
+        {
+            Object3D obj = SelectedModel;
+            if (updatingTransformPanels || obj == null)
+            {
+                return;
+            }
+            bool refresh;
+            updatingTransformPanels = true;
+            try
+            {
+                refresh = edit(obj);
+            }
+            finally
+            {
+                updatingTransformPanels = false;
+            }
+            if (refresh)
+            {
+                AfterModelEdit();
+            }
+        }
+
+        /// <summary>
         /// Move panel: sets one coordinate of the selected model.
         /// </summary>
         private void SetModelPosition(int axis, float value)
         {
-            Object3D obj = SelectedModel;
-            if (!updatingTransformPanels && obj != null && ModelEdit.SetPosition(commandManager, obj, axis, value))
-            {
-                AfterModelEdit();
-            }
+            ApplyPanelEdit(obj => ModelEdit.SetPosition(commandManager, obj, axis, value));
         }
 
         /// <summary>
@@ -324,20 +364,19 @@ namespace FenteVo.Printer.MainWindow
         /// </summary>
         private void SetModelAngle(int axis, double degrees)
         {
-            Object3D obj = SelectedModel;
-            if (updatingTransformPanels || obj == null)
+            ApplyPanelEdit(obj =>
             {
-                return;
-            }
-            Dictionary<Object3D, Vector3> positions = SnapshotPositions();
-            commandManager.BeginGroup();
-            if (ModelEdit.SetAngle(commandManager, obj, axis, degrees))
-            {
-                DropToPlate(new[] { obj });
-                RecordChangesSince(positions);
-            }
-            commandManager.EndGroup();
-            AfterModelEdit();
+                Dictionary<Object3D, Vector3> positions = SnapshotPositions();
+                commandManager.BeginGroup();
+                bool changed = ModelEdit.SetAngle(commandManager, obj, axis, degrees);
+                if (changed)
+                {
+                    DropToPlate(new[] { obj });
+                    RecordChangesSince(positions);
+                }
+                commandManager.EndGroup();
+                return changed;
+            });
         }
 
         private void rotate_panel_boxX_ValueChanged(object sender, EventArgs e)
@@ -437,7 +476,6 @@ namespace FenteVo.Printer.MainWindow
             DropToPlate(models);
             RecordChangesSince(positions);
             commandManager.EndGroup();
-            AfterModelEdit();
         }
 
         /// <summary>
@@ -445,18 +483,16 @@ namespace FenteVo.Printer.MainWindow
         /// </summary>
         private void SetModelSize(int axis, float size)
         {
-            Object3D obj = SelectedModel;
-            if (updatingTransformPanels || obj == null)
+            ApplyPanelEdit(obj =>
             {
-                return;
-            }
-            float current = ModelEdit.Axis(ModelEdit.ModelSize(obj), axis);
-            if (size <= 0 || current <= 0 || Math.Abs(current - size) < 0.005f)
-            {
-                UpdateTransformPanels();
-                return;
-            }
-            ScaleModels(ScaleTargets(), axis, size / current);
+                float current = ModelEdit.Axis(ModelEdit.ModelSize(obj), axis);
+                if (size > 0 && current > 0 && Math.Abs(current - size) >= 0.005f)
+                {
+                    ScaleModels(ScaleTargets(), axis, size / current);
+                }
+                // Also puts back a value that was refused.
+                return true;
+            });
         }
 
         /// <summary>
@@ -464,18 +500,15 @@ namespace FenteVo.Printer.MainWindow
         /// </summary>
         private void SetModelScaleFactor(int axis, float factor)
         {
-            Object3D obj = SelectedModel;
-            if (updatingTransformPanels || obj == null)
+            ApplyPanelEdit(obj =>
             {
-                return;
-            }
-            float current = ModelEdit.Axis(obj.Scale, axis);
-            if (factor <= 0 || Math.Abs(current - factor) < 0.0005f)
-            {
-                UpdateTransformPanels();
-                return;
-            }
-            ScaleModels(ScaleTargets(), axis, factor / current);
+                float current = ModelEdit.Axis(obj.Scale, axis);
+                if (factor > 0 && Math.Abs(current - factor) >= 0.0005f)
+                {
+                    ScaleModels(ScaleTargets(), axis, factor / current);
+                }
+                return true;
+            });
         }
 
         /// <summary>

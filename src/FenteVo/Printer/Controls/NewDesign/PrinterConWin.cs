@@ -8,6 +8,7 @@ using FenteVo;
 using OpenTK.Graphics.OpenGL;
 using FenteVo.Printer.Controls.NewDesign;
 using FenteVo.Printer.SocketUtil.Entity;
+using FenteVo.Printer.SocketUtil.NetConnUtil;
 using FenteVo.Printer.SocketUtil.Common;
 using Newtonsoft.Json;
 using FenteVo.Printer.SocketUtil;
@@ -37,6 +38,8 @@ namespace FenteVo.Printer.Controls.NewDesign
 			// Selection is applied on Shown, so a ConPrinter assigned after construction is the
 			// one used.
 			Shown += LoadPrinters;
+			// The search thread reports to this window's controls, so it ends with the window.
+			FormClosed += (s, e) => { if (SocketHelper.searchThread != null) SocketHelper.searchThread.Abort(); };
 		}
 
 		private void LoadPrinters(object sender, EventArgs e)

@@ -285,6 +285,9 @@ namespace FenteVo.Printer.Controls._3DPrintConnect
         }
         private void ComplatedSuccess(object obj)
         {
+            // A hidden control gets its window on the thread that first shows it (Mono), so socket
+            // callbacks run on the UI thread.
+            if (InvokeRequired) { Invoke(new SetControlStatus(ComplatedSuccess), obj); return; }
             info = obj as PrinterInfo;
             if (info != null)
             {
@@ -354,6 +357,7 @@ namespace FenteVo.Printer.Controls._3DPrintConnect
         }
         private void ComplatedFail(object obj)
         {
+            if (InvokeRequired) { Invoke(new SetControlStatus(ComplatedFail), obj); return; }
             if (!(obj is PrinterInfo))
             {
                 var parent = this.Parent as System.Windows.Forms.Panel;

@@ -148,6 +148,8 @@ namespace FenteVo.Printer.Controls._3DPrintConnect
         #region 扫描到单个打印机回调
         public void single_completed(object obj)
         {
+            // The search goes on after the dialog is closed; a closed dialog takes no more rows.
+            if (IsDisposed) return;
             PrinterInfo printinfo = obj as PrinterInfo;
             // A printer announces itself again and again: only its first datagram adds a row.
             if (printinfo != null && System.Linq.Enumerable.Count(SocketHelper.PrinterList, p => p.IPAddr == printinfo.IPAddr) == 1)
@@ -164,6 +166,7 @@ namespace FenteVo.Printer.Controls._3DPrintConnect
         /// </summary>
         public void completed(object obj)
         {
+            if (IsDisposed) return;
             if (SocketHelper.PrinterList != null && SocketHelper.PrinterList.Count == 0)
             {
                 scanningover();
@@ -373,6 +376,9 @@ namespace FenteVo.Printer.Controls._3DPrintConnect
         //打印界面连接后
         public void connected(Object obj)
         {
+            // A hidden control gets its window on the thread that first shows it (Mono), so socket
+            // callbacks run on the UI thread.
+            if (InvokeRequired) { Invoke(new Action<object>(connected), obj); return; }
             PrinterInfo printinfo = obj as PrinterInfo;
             if (printinfo != null)
             {
@@ -576,6 +582,7 @@ namespace FenteVo.Printer.Controls._3DPrintConnect
         /// </summary>
         public void first_load_printer(Object obj)
         {
+            if (IsDisposed) return;
             // An empty, non-null list returns early, leaving whatever is shown, such as the
             // loading picture. Otherwise the panel is cleared, which also removes the loading
             // picture, and one row is added per printer.

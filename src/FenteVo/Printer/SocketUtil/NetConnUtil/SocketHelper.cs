@@ -195,6 +195,8 @@ namespace FenteVo.Printer.SocketUtil.NetConnUtil
                 Int32 countBytes = 0;
                 while (true)
                 {
+                    // Mono restarts a receive interrupted by the GC with the whole timeout again, so Poll bounds the wait.
+                    if (!broadcastSocket.Poll(broadcastSocket.ReceiveTimeout * 1000, SelectMode.SelectRead)) throw new SocketException((int)SocketError.TimedOut);
                     countBytes = broadcastSocket.ReceiveFrom(result, ref Point);
                     String re = Encoding.UTF8.GetString(result, 0, countBytes);
                     string ip = Point.ToString().Split(':')[0];
@@ -259,6 +261,7 @@ namespace FenteVo.Printer.SocketUtil.NetConnUtil
                 Int32 countBytes = 0;
                 for (int i = 0; i < 30; i++)
                 {
+                    if (!broadcastSocket.Poll(broadcastSocket.ReceiveTimeout * 1000, SelectMode.SelectRead)) throw new SocketException((int)SocketError.TimedOut);
                     countBytes = broadcastSocket.ReceiveFrom(result, ref Point);
                     String re = Encoding.UTF8.GetString(result, 0, countBytes);
                     string ip = Point.ToString().Split(':')[0];

@@ -395,6 +395,9 @@ namespace FenteVo.Printer.Controls._3DPrintConnect.New
         /// </summary>
         private void ConPrinterECallBack(object obj)
         {
+            // A hidden control gets its window on the thread that first shows it (Mono), so socket
+            // callbacks run on the UI thread.
+            if (InvokeRequired) { Invoke(new Action<object>(ConPrinterECallBack), obj); return; }
             // clickp is the row from the last accepted click, so that row is the one shown as
             // failed.
             clickp.LinkStatus = ConSatus.ConFalse;
@@ -405,6 +408,7 @@ namespace FenteVo.Printer.Controls._3DPrintConnect.New
         /// </summary>
         private void ConPrinterSCallBack(PrinterInfo obj)
         {
+            if (InvokeRequired) { Invoke(new Action<PrinterInfo>(ConPrinterSCallBack), obj); return; }
             // Any previously connected row is reset first, so at most one row shows as connected.
             List<PrinterLan> temp = printerItemList.Where(p => p.LinkStatus == ConSatus.ConTrue).ToList();
             if (temp.Count > 0)
