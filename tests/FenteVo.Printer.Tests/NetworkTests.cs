@@ -52,6 +52,14 @@ namespace FenteVo.Printer.Tests
         }
 
         [Fact]
+        public void Discovery_WithoutAnnouncements_ReportsNoneAfterItsTimeout()
+        {
+            ManualResetEvent none = new ManualResetEvent(false);
+            SocketHelper.FindAllPrinter(null, null, o => none.Set(), "T1");
+            Assert.True(none.WaitOne(10000));
+        }
+
+        [Fact]
         public void State_IsZeroWhenIdleAndOneWhenBusy()
         {
             Assert.Equal(0, SocketHelper.getPrinterState("127.0.0.1"));

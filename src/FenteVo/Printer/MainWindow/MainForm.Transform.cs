@@ -131,6 +131,8 @@ namespace FenteVo.Printer.MainWindow
                     UpdateTransformPanels();
                 }
             };
+            this.KeyPreview = true;
+            this.KeyDown += TransformKeyDown;
             ModelViewer.AfterModelPositionByFaceAction += (obj, initPosition, initRotation) =>
             {
                 commandManager.BeginGroup();
@@ -139,6 +141,35 @@ namespace FenteVo.Printer.MainWindow
                 commandManager.EndGroup();
                 UpdateTransformPanels();
             };
+        }
+
+        /// <summary>
+        /// Keys in the view: Delete (which the view carries out itself) is recorded first; Ctrl+Z
+        /// and Ctrl+Y undo and redo.
+        /// </summary>
+        private void TransformKeyDown(object sender, KeyEventArgs e)
+        {
+            if (ModelViewer == null || !ModelViewer.ContainsFocus || !ModelViewer.IsModelView)
+            {
+                return;
+            }
+            if (e.KeyData == Keys.Delete && ModelViewer.SelectedModels.Count > 0)
+            {
+                commandManager.BeginGroup();
+                foreach (Object3D obj in ModelViewer.SelectedModels)
+                {
+                    commandManager.RemoveObjectCommand(obj);
+                }
+                commandManager.EndGroup();
+            }
+            else if (e.KeyData == (Keys.Control | Keys.Z))
+            {
+                ts_undo_Click(sender, e);
+            }
+            else if (e.KeyData == (Keys.Control | Keys.Y))
+            {
+                ts_restore_Click(sender, e);
+            }
         }
 
         public void SwitchExtruderSelector(bool show)

@@ -447,10 +447,13 @@ namespace FenteVo.Printer.MainWindow
         private void ts_clearplane_Click(object sender, EventArgs e)
         {
             ModelViewer.UnSelectedModel();
+            commandManager.BeginGroup();
             foreach (Object3D model in ModelViewer.ModelGroup.Children.ToArray())
             {
                 ModelViewer.ModelGroup.Remove(model);
+                commandManager.RemoveObjectCommand(model);
             }
+            commandManager.EndGroup();
             ModelViewer.ClearGcodeModels();
             ModelViewer.SwitchView(true);
         }

@@ -314,7 +314,7 @@ namespace FenteVo.Printer.SocketUtil.NetConnUtil
                 try
                 {
 
-                broadcastSocket.Shutdown(SocketShutdown.Both);
+                if (broadcastSocket.Connected) broadcastSocket.Shutdown(SocketShutdown.Both); // else it throws and the Close below is skipped
                 broadcastSocket.Close();
                 }
                 catch (Exception ex)
@@ -353,7 +353,7 @@ namespace FenteVo.Printer.SocketUtil.NetConnUtil
             {
                 try
                 {
-                broadcastSocket.Shutdown(SocketShutdown.Both);
+                if (broadcastSocket.Connected) broadcastSocket.Shutdown(SocketShutdown.Both); // else it throws and the Close below is skipped
                     broadcastSocket.Close();
                 }
                 catch (Exception)

@@ -108,6 +108,9 @@ namespace FenteVo.Printer.Controls._3DPrintConnect.New
         /// </summary>
         public void SearchNullCallBack(object obj)
         {
+            // A hidden control gets its window on the thread that first shows it (Mono), so search
+            // callbacks run on the UI thread.
+            if (InvokeRequired) { Invoke(new Action<object>(SearchNullCallBack), obj); return; }
             EndLoading();
             ShowNull();
         }
@@ -115,6 +118,7 @@ namespace FenteVo.Printer.Controls._3DPrintConnect.New
         //异常回调函数
         public void SearchErrCallBack(object obj)
         {
+            if (InvokeRequired) { Invoke(new Action<object>(SearchErrCallBack), obj); return; }
             HideNull();
             EndLoading();
         }
@@ -122,6 +126,7 @@ namespace FenteVo.Printer.Controls._3DPrintConnect.New
         //搜索成功后返回信息
         public void SearchCompleteCallBack(object obj)
         {
+            if (InvokeRequired) { Invoke(new Action<object>(SearchCompleteCallBack), obj); return; }
 
             HideNull();
             EndLoading();
