@@ -166,6 +166,7 @@ namespace FenteVo.Printer.MainWindow
         private const int ResizeBorder = 4;
 
         private Point dragStart;
+        private Rectangle dragStartBounds;
         private AnchorStyles resizeEdges = AnchorStyles.None;
         private Rectangle normalBounds;
         private bool isMaximized;
@@ -211,14 +212,16 @@ namespace FenteVo.Printer.MainWindow
 
         private void titlebar_Panel_MouseDown(object sender, MouseEventArgs e)
         {
-            dragStart = e.Location;
+            dragStart = Control.MousePosition;
+            dragStartBounds = this.Bounds;
         }
 
         private void titlebar_Panel_MouseMove(object sender, MouseEventArgs e)
         {
             if (e.Button == MouseButtons.Left && !isMaximized)
             {
-                this.Location = new Point(this.Left + e.X - dragStart.X, this.Top + e.Y - dragStart.Y);
+                Point mouse = Control.MousePosition;
+                this.Location = new Point(dragStartBounds.X + mouse.X - dragStart.X, dragStartBounds.Y + mouse.Y - dragStart.Y);
             }
         }
 
@@ -285,7 +288,8 @@ namespace FenteVo.Printer.MainWindow
             if (e.Button == MouseButtons.Left)
             {
                 resizeEdges = EdgesAt(e.Location);
-                dragStart = e.Location;
+                dragStart = Control.MousePosition;
+                dragStartBounds = this.Bounds;
             }
         }
 
@@ -307,20 +311,20 @@ namespace FenteVo.Printer.MainWindow
                 }
                 return;
             }
-            Rectangle bounds = this.Bounds;
-            Point screen = this.PointToScreen(e.Location);
-            if ((resizeEdges & AnchorStyles.Right) != 0) bounds.Width = e.X;
-            if ((resizeEdges & AnchorStyles.Bottom) != 0) bounds.Height = e.Y;
+            Point mouse = Control.MousePosition;
+            int dx = mouse.X - dragStart.X, dy = mouse.Y - dragStart.Y;
+            Rectangle bounds = dragStartBounds;
+            if ((resizeEdges & AnchorStyles.Right) != 0) bounds.Width += dx;
+            if ((resizeEdges & AnchorStyles.Bottom) != 0) bounds.Height += dy;
             if ((resizeEdges & AnchorStyles.Left) != 0)
             {
-                bounds.Width = System.Math.Max(this.MinimumSize.Width, bounds.Right - screen.X);
-                bounds.X = bounds.Right - bounds.Width;
-                bounds.X = this.Bounds.Right - bounds.Width;
+                bounds.Width = System.Math.Max(this.MinimumSize.Width, bounds.Width - dx);
+                bounds.X = dragStartBounds.Right - bounds.Width;
             }
             if ((resizeEdges & AnchorStyles.Top) != 0)
             {
-                bounds.Height = System.Math.Max(this.MinimumSize.Height, this.Bounds.Bottom - screen.Y);
-                bounds.Y = this.Bounds.Bottom - bounds.Height;
+                bounds.Height = System.Math.Max(this.MinimumSize.Height, bounds.Height - dy);
+                bounds.Y = dragStartBounds.Bottom - bounds.Height;
             }
             this.Bounds = bounds;
         }
@@ -341,7 +345,6 @@ namespace FenteVo.Printer.MainWindow
         private void MainForm_Resize(object sender, EventArgs e)
         {
             this.Padding = new Padding(isMaximized ? 0 : ResizeBorder);
-            this.titlebar_Panel.Width = this.ClientSize.Width + 4;
             flowTopBtnPanel_SizeChanged(sender, e);
         }
 
