@@ -11,18 +11,14 @@ namespace LanriLix
         public const int BackSide = 1;
         public const int DoubleSide = 2;
 
-        public const int NoShading = 0;
-        public const int FlatShading = 1;
         public const int SmoothShading = 2;
 
         public const int NoColors = 0;
-        public const int FaceColors = 1;
         public const int VertexColors = 2;
 
         public const int LineStrip = 0;
         public const int LinePieces = 1;
 
-        public const int RGBFormat = 1020;
         public const int RGBAFormat = 1021;
 
         public static LoadingManager DefaultLoadingManager = new LoadingManager();

@@ -185,17 +185,16 @@ namespace LanriLix.Renderers
                 var dir = new Vector3().SetFromMatrixPosition(light.MatrixWorld).Normalize();
                 var sky = light.SkyColor;
                 var ground = light.GroundColor;
-                float k = light.Intensity;
                 GL.Light(LightName.Light0 + i, LightParameter.Position, new float[] { dir.X, dir.Y, dir.Z, 0 });
                 GL.Light(LightName.Light0 + i, LightParameter.Diffuse,
-                    new float[] { sky.R / 255f * 0.7f * k, sky.G / 255f * 0.7f * k, sky.B / 255f * 0.7f * k, 1 });
+                    new float[] { sky.R / 255f * 0.7f, sky.G / 255f * 0.7f, sky.B / 255f * 0.7f, 1 });
                 GL.Light(LightName.Light0 + i, LightParameter.Ambient, new float[] { 0, 0, 0, 1 });
                 GL.Light(LightName.Light0 + i, LightParameter.Specular, new float[] { 0, 0, 0, 1 });
                 GL.Enable(EnableCap.Light0 + i);
                 ambient = new float[]
                 {
-                    (sky.R * 0.3f + ground.R) / 255f * k, (sky.G * 0.3f + ground.G) / 255f * k,
-                    (sky.B * 0.3f + ground.B) / 255f * k, 1
+                    (sky.R * 0.3f + ground.R) / 255f, (sky.G * 0.3f + ground.G) / 255f,
+                    (sky.B * 0.3f + ground.B) / 255f, 1
                 };
             }
             GL.LightModel(LightModelParameter.LightModelAmbient, ambient);

@@ -25,7 +25,6 @@ namespace PrinterStub
         public int FailChunkOnce;            // answer this chunk once with result -1
         public bool WrongSeq;                // acknowledge chunks with a wrong seq
         public string LastFile;              // path of the last stored file
-        public int LastKind = -1;            // file kind of the last upload (0 file, 1 bin, 2 img, 4 box)
         public int ChunksReceived;
         public TextWriter Log = TextWriter.Null;
 
@@ -50,12 +49,12 @@ namespace PrinterStub
         }
 
         /// <summary>One announcement datagram to the app's discovery port.</summary>
-        public void Announce(IPAddress to = null)
+        public void Announce()
         {
             using (UdpClient udp = new UdpClient(new IPEndPoint(Address, 0)))
             {
                 byte[] data = Encoding.UTF8.GetBytes(Name + ";" + Status + ";" + Type);
-                udp.Send(data, data.Length, new IPEndPoint(to ?? IPAddress.Loopback, 5533));
+                udp.Send(data, data.Length, new IPEndPoint(IPAddress.Loopback, 5533));
             }
         }
 
@@ -102,8 +101,6 @@ namespace PrinterStub
                 if (seq == -1)
                 {
                     // fileUpload,-1,1[,kind]
-                    string[] all = msg.Split(',');
-                    p.LastKind = all.Length > 3 ? int.Parse(all[3]) : 0;
                     return Reply(0, -1);
                 }
                 if (seq == -2)

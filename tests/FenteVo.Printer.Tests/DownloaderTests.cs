@@ -75,6 +75,7 @@ namespace FenteVo.Printer.Tests
 
             public void Dispose()
             {
+                listener.Stop();
                 listener.Close();
             }
         }

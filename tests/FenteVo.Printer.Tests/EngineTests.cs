@@ -208,19 +208,12 @@ namespace FenteVo.Printer.Tests
         }
 
         [Fact]
-        public void MatrixComposeDecomposeAndInverse()
+        public void MatrixComposeAndInverse()
         {
             var position = new Vector3(3, -4, 5);
             var rotation = new Quaternion().SetFromAxisAngle(new Vector3(1, 2, 3).Normalize(), 0.8f);
             var scale = new Vector3(2, 0.5f, 3);
             var m = new Matrix4().Compose(position, rotation, scale);
-
-            var p = new Vector3();
-            var q = new Quaternion();
-            var s = new Vector3();
-            m.Decompose(p, q, s);
-            Assert.True(p.DistanceTo(position) < 1e-4 && s.DistanceTo(scale) < 1e-4);
-            Assert.True(Math.Abs(Math.Abs(q.X * rotation.X + q.Y * rotation.Y + q.Z * rotation.Z + q.W * rotation.W) - 1) < 1e-4);
 
             var identity = new Matrix4().MultiplyMatrices(m, new Matrix4().GetInverse(m));
             for (int i = 0; i < 16; i++)

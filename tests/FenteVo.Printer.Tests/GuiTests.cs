@@ -19,9 +19,6 @@ namespace FenteVo.Printer.Tests
                 box.NumGrow(1);
                 Assert.Equal(new[] { 3000D }, reported);
                 Assert.Equal(3000D, box.Value);
-                box.Value = -5000D;
-                Assert.Equal(-3000D, box.Value);
-                Assert.Single(reported);
             }
         }
 

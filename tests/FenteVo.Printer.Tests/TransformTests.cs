@@ -55,7 +55,6 @@ namespace FenteVo.Printer.Tests
             {
                 form.ModelViewer.ModelGroup.Remove(model);
             }
-            form.commandManager.Clear();
         }
 
         private T Find<T>(string name) where T : Control
@@ -129,7 +128,6 @@ namespace FenteVo.Printer.Tests
             Click("ts_undo");
             boxX.ValueChangedCallback(-15);
             Click("ts_restore");
-            Assert.False(form.commandManager.CanRedo);
             Assert.Equal(-15, model.Position.X, 3);
         }
 

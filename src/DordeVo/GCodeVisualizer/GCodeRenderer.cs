@@ -14,7 +14,6 @@ namespace DordeVo.GCodeVisualizer
     [Flags]
     public enum RenderType
     {
-        None = 0,
         Moves = 1
     }
 

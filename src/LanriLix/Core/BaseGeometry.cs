@@ -8,18 +8,11 @@ namespace LanriLix.Core
     /// </summary>
     public abstract class BaseGeometry : IDisposable
     {
-        protected string type;
-
         public string Name { get; set; }
 
         public Box3 BoundingBox { get; set; }
 
         public Sphere BoundingSphere { get; set; }
-
-        public string Type
-        {
-            get { return type; }
-        }
 
         public abstract void ComputeBoundingBox();
 

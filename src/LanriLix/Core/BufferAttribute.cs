@@ -1,14 +1,10 @@
 namespace LanriLix.Core
 {
     /// <summary>
-    /// Untyped view of a BufferAttribute, for code that only needs the sizes.
+    /// Untyped view of a BufferAttribute, for code that only needs NeedsUpdate.
     /// </summary>
     public interface IBufferAttribute
     {
-        int ItemSize { get; }
-
-        int Count { get; }
-
         bool NeedsUpdate { get; set; }
     }
 
@@ -27,11 +23,6 @@ namespace LanriLix.Core
         public T[] Array { get; set; }
 
         public int ItemSize { get; private set; }
-
-        public int Count
-        {
-            get { return Array.Length / ItemSize; }
-        }
 
         public bool NeedsUpdate { get; set; }
     }

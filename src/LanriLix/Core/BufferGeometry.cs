@@ -11,7 +11,6 @@ namespace LanriLix.Core
     {
         public BufferGeometry()
         {
-            type = "BufferGeometry";
             Attributes = new Dictionary<string, IBufferAttribute>();
         }
 

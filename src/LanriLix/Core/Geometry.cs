@@ -10,7 +10,6 @@ namespace LanriLix.Core
     {
         public Geometry()
         {
-            type = "Geometry";
             Vertices = new List<Vector3>();
             Faces = new List<Face3>();
         }

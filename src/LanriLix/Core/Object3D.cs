@@ -64,11 +64,6 @@ namespace LanriLix.Core
 
         public int Id { get; private set; }
 
-        public string Type
-        {
-            get { return type; }
-        }
-
         public string Name { get; set; }
 
         public Object3D Parent { get; set; }
@@ -109,8 +104,6 @@ namespace LanriLix.Core
         public BaseGeometry Geometry { get; set; }
 
         public Material Material { get; set; }
-
-        public object UserData { get; set; }
 
         private void OnRotationChange()
         {
@@ -193,22 +186,6 @@ namespace LanriLix.Core
         {
             var m = new Matrix4().LookAt(target, Position, Up);
             Quaternion.SetFromRotationMatrix(m);
-        }
-
-        public Vector3 GetWorldPosition()
-        {
-            UpdateMatrixWorld(true);
-            return new Vector3().SetFromMatrixPosition(MatrixWorld);
-        }
-
-        public Vector3 LocalToWorld(Vector3 v)
-        {
-            return v.ApplyMatrix4(MatrixWorld);
-        }
-
-        public Vector3 WorldToLocal(Vector3 v)
-        {
-            return v.ApplyMatrix4(new Matrix4().GetInverse(MatrixWorld));
         }
 
         /// <summary>

@@ -1,7 +1,6 @@
 namespace LanriLix.Core
 {
     using System.Collections.Generic;
-    using LanriLix.Cameras;
     using LanriLix.Math;
 
     /// <summary>
@@ -11,37 +10,10 @@ namespace LanriLix.Core
     public class Raycaster
     {
         public Ray Ray;
-        public float Near;
-        public float Far;
 
-        public Raycaster(Vector3 origin = null, Vector3 direction = null, float near = 0, float far = float.PositiveInfinity)
+        public Raycaster(Vector3 origin = null, Vector3 direction = null)
         {
             Ray = new Ray(origin == null ? new Vector3() : origin.Clone(), direction == null ? new Vector3() : direction.Clone());
-            Near = near;
-            Far = far;
-        }
-
-        public void Set(Vector3 origin, Vector3 direction)
-        {
-            Ray.Set(origin, direction);
-        }
-
-        /// <summary>
-        /// coords are normalised device coordinates (-1..1, Y up).
-        /// </summary>
-        public void SetFromCamera(Vector2 coords, Camera camera)
-        {
-            camera.UpdateMatrixWorld(false);
-            if (camera is OrthographicCamera)
-            {
-                Ray.Origin.Set(coords.X, coords.Y, -1).Unproject(camera);
-                Ray.Direction.Set(0, 0, -1).TransformDirection(camera.MatrixWorld);
-            }
-            else
-            {
-                Ray.Origin.SetFromMatrixPosition(camera.MatrixWorld);
-                Ray.Direction.Set(coords.X, coords.Y, 0.5f).Unproject(camera).Sub(Ray.Origin, null).Normalize();
-            }
         }
 
         private void IntersectObject(Object3D obj, List<Intersect> intersects, bool recursive)
@@ -62,11 +34,6 @@ namespace LanriLix.Core
             IntersectObject(obj, intersects, recursive);
             intersects.Sort((a, b) => a.Distance.CompareTo(b.Distance));
             return intersects;
-        }
-
-        public List<Intersect> IntersectObjects(List<Object3D> objects, bool recursive = false)
-        {
-            return IntersectObjects(objects, 0, recursive);
         }
 
         /// <summary>

@@ -13,7 +13,6 @@ namespace LanriLix.Geometries
 
         public PlaneGeometry(float width, float height, int widthSegments = 1, int heightSegments = 1)
         {
-            type = "PlaneGeometry";
             Width = width;
             Height = height;
             int gridX = System.Math.Max(1, widthSegments);

@@ -10,14 +10,12 @@ namespace LanriLix.Lights
     {
         public Color SkyColor;
         public Color GroundColor;
-        public float Intensity;
 
-        public HemisphereLight(Color skyColor, Color groundColor, float intensity = 1)
+        public HemisphereLight(Color skyColor, Color groundColor)
         {
             type = "HemisphereLight";
             SkyColor = skyColor;
             GroundColor = groundColor;
-            Intensity = intensity;
             Position.Set(0, 100, 0);
         }
     }

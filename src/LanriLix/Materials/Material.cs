@@ -45,11 +45,6 @@ namespace LanriLix.Materials
             NeedsUpdate = true;
         }
 
-        public string Type
-        {
-            get { return type; }
-        }
-
         /// <summary>
         /// Sets each public field or property whose name matches a key (case ignored); unknown
         /// keys are skipped. A null table does nothing.

@@ -16,12 +16,6 @@ namespace LanriLix.Math
             Max = new Vector3(float.NegativeInfinity, float.NegativeInfinity, float.NegativeInfinity);
         }
 
-        public Box3(Vector3 min, Vector3 max)
-        {
-            Min = min;
-            Max = max;
-        }
-
         public Box3 Set(Vector3 min, Vector3 max)
         {
             Min.Copy(min);
@@ -92,28 +86,6 @@ namespace LanriLix.Math
         public Vector3 Size()
         {
             return new Vector3().SubVectors(Max, Min);
-        }
-
-        public bool ContainsPoint(Vector3 p)
-        {
-            return !(p.X < Min.X || p.X > Max.X || p.Y < Min.Y || p.Y > Max.Y || p.Z < Min.Z || p.Z > Max.Z);
-        }
-
-        public Box3 Union(Box3 box)
-        {
-            Min.Min(box.Min);
-            Max.Max(box.Max);
-            return this;
-        }
-
-        public Box3 Clone()
-        {
-            return new Box3(Min.Clone(), Max.Clone());
-        }
-
-        public Box3 Copy(Box3 box)
-        {
-            return Set(box.Min, box.Max);
         }
     }
 }

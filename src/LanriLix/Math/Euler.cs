@@ -112,10 +112,5 @@ namespace LanriLix.Math
         {
             return SetFromRotationMatrix(new Matrix4().MakeRotationFromQuaternion(q), order, update);
         }
-
-        public bool Equals(Euler e)
-        {
-            return e != null && e.x == x && e.y == y && e.z == z && e.order == order;
-        }
     }
 }

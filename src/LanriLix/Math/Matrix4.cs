@@ -56,34 +56,9 @@ namespace LanriLix.Math
             return new Vector3(Elements[0], Elements[1], Elements[2]);
         }
 
-        public Vector3 GetColumnY()
-        {
-            return new Vector3(Elements[4], Elements[5], Elements[6]);
-        }
-
         public Vector3 GetColumnZ()
         {
             return new Vector3(Elements[8], Elements[9], Elements[10]);
-        }
-
-        public Matrix4 MakeTranslation(float x, float y, float z)
-        {
-            return Set(1, 0, 0, x, 0, 1, 0, y, 0, 0, 1, z, 0, 0, 0, 1);
-        }
-
-        public Matrix4 MakeScale(float x, float y, float z)
-        {
-            return Set(x, 0, 0, 0, 0, y, 0, 0, 0, 0, z, 0, 0, 0, 0, 1);
-        }
-
-        public Matrix4 MakeRotationAxis(Vector3 axis, float angle)
-        {
-            float c = (float)System.Math.Cos(angle), s = (float)System.Math.Sin(angle), t = 1 - c;
-            float x = axis.X, y = axis.Y, z = axis.Z, tx = t * x, ty = t * y;
-            return Set(tx * x + c, tx * y - s * z, tx * z + s * y, 0,
-                tx * y + s * z, ty * y + c, ty * z - s * x, 0,
-                tx * z - s * y, ty * z + s * x, t * z * z + c, 0,
-                0, 0, 0, 1);
         }
 
         public Matrix4 MakeRotationFromQuaternion(Quaternion q)
@@ -101,11 +76,6 @@ namespace LanriLix.Math
             te[3] = 0; te[7] = 0; te[11] = 0;
             te[12] = 0; te[13] = 0; te[14] = 0; te[15] = 1;
             return this;
-        }
-
-        public Matrix4 MakeRotationFromEuler(Euler euler)
-        {
-            return MakeRotationFromQuaternion(new Quaternion().SetFromEuler(euler, false));
         }
 
         /// <summary>
@@ -133,15 +103,6 @@ namespace LanriLix.Math
             return this;
         }
 
-        public Matrix4 Multiply(Matrix4 m, Matrix4 n = null)
-        {
-            if (n != null)
-            {
-                return MultiplyMatrices(m, n);
-            }
-            return MultiplyMatrices(this, m);
-        }
-
         public Matrix4 MultiplyMatrices(Matrix4 a, Matrix4 b)
         {
             var ae = a.Elements;
@@ -166,19 +127,6 @@ namespace LanriLix.Math
                 Elements[i] *= s;
             }
             return this;
-        }
-
-        public float Determinant()
-        {
-            var te = Elements;
-            float n11 = te[0], n12 = te[4], n13 = te[8], n14 = te[12];
-            float n21 = te[1], n22 = te[5], n23 = te[9], n24 = te[13];
-            float n31 = te[2], n32 = te[6], n33 = te[10], n34 = te[14];
-            float n41 = te[3], n42 = te[7], n43 = te[11], n44 = te[15];
-            return n41 * (n14 * n23 * n32 - n13 * n24 * n32 - n14 * n22 * n33 + n12 * n24 * n33 + n13 * n22 * n34 - n12 * n23 * n34)
-                 + n42 * (n11 * n23 * n34 - n11 * n24 * n33 + n14 * n21 * n33 - n13 * n21 * n34 + n13 * n24 * n31 - n14 * n23 * n31)
-                 + n43 * (n11 * n24 * n32 - n11 * n22 * n34 - n14 * n21 * n32 + n12 * n21 * n34 + n14 * n22 * n31 - n12 * n24 * n31)
-                 + n44 * (-n13 * n22 * n31 - n11 * n23 * n32 + n11 * n22 * n33 + n13 * n21 * n32 - n12 * n21 * n33 + n12 * n23 * n31);
         }
 
         /// <summary>
@@ -257,31 +205,6 @@ namespace LanriLix.Math
             MakeRotationFromQuaternion(quaternion);
             Scale(scale);
             return SetPosition(position);
-        }
-
-        public Matrix4 Decompose(Vector3 position, Quaternion quaternion, Vector3 scale)
-        {
-            var te = Elements;
-            float sx = new Vector3(te[0], te[1], te[2]).Length;
-            float sy = new Vector3(te[4], te[5], te[6]).Length;
-            float sz = new Vector3(te[8], te[9], te[10]).Length;
-            if (Determinant() < 0)
-            {
-                sx = -sx;
-            }
-            position.Set(te[12], te[13], te[14]);
-
-            var m = Clone();
-            var me = m.Elements;
-            for (int i = 0; i < 3; i++)
-            {
-                me[i] /= sx;
-                me[4 + i] /= sy;
-                me[8 + i] /= sz;
-            }
-            quaternion.SetFromRotationMatrix(m);
-            scale.Set(sx, sy, sz);
-            return this;
         }
 
         /// <summary>

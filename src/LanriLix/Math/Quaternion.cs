@@ -140,31 +140,6 @@ namespace LanriLix.Math
             return Set((m13 + m31) / s, (m23 + m32) / s, 0.25f * s, (m21 - m12) / s);
         }
 
-        public float Length()
-        {
-            return (float)System.Math.Sqrt(x * x + y * y + z * z + w * w);
-        }
-
-        public Quaternion Normalize()
-        {
-            float l = Length();
-            if (l == 0)
-            {
-                return Set(0, 0, 0, 1);
-            }
-            return Set(x / l, y / l, z / l, w / l);
-        }
-
-        public Quaternion Conjugate()
-        {
-            return Set(-x, -y, -z, w);
-        }
-
-        public Quaternion Inverse()
-        {
-            return Conjugate().Normalize();
-        }
-
         /// <summary>
         /// this = this × q, or this = q × p when p is given (three.js r71).
         /// </summary>
@@ -185,11 +160,6 @@ namespace LanriLix.Math
                 qay * qbw + qaw * qby + qaz * qbx - qax * qbz,
                 qaz * qbw + qaw * qbz + qax * qby - qay * qbx,
                 qaw * qbw - qax * qbx - qay * qby - qaz * qbz);
-        }
-
-        public bool Equals(Quaternion q)
-        {
-            return q != null && q.x == x && q.y == y && q.z == z && q.w == w;
         }
     }
 }

@@ -11,13 +11,6 @@ namespace LanriLix.Math
             Direction = direction ?? new Vector3();
         }
 
-        public Ray Set(Vector3 origin, Vector3 direction)
-        {
-            Origin.Copy(origin);
-            Direction.Copy(direction);
-            return this;
-        }
-
         public Ray Clone()
         {
             return new Ray(Origin.Clone(), Direction.Clone());

@@ -16,13 +16,6 @@ namespace LanriLix.Math
             return new Sphere(Center.Clone(), Radius);
         }
 
-        public Sphere Copy(Sphere s)
-        {
-            Center.Copy(s.Center);
-            Radius = s.Radius;
-            return this;
-        }
-
         /// <summary>
         /// Moves the centre and scales the radius by the largest axis scale; changes this sphere.
         /// </summary>
@@ -31,11 +24,6 @@ namespace LanriLix.Math
             Center.ApplyMatrix4(m);
             Radius = Radius * m.GetMaxScaleOnAxis();
             return this;
-        }
-
-        public bool ContainsPoint(Vector3 p)
-        {
-            return p.DistanceToSquared(Center) <= Radius * Radius;
         }
     }
 }

@@ -28,11 +28,6 @@ namespace LanriLix.Math
             get { return (float)System.Math.Sqrt(X * X + Y * Y + Z * Z); }
         }
 
-        public float LengthSq()
-        {
-            return X * X + Y * Y + Z * Z;
-        }
-
         public Vector3 Set(float x, float y, float z)
         {
             X = x;
@@ -74,14 +69,6 @@ namespace LanriLix.Math
             X = a.X + b.X;
             Y = a.Y + b.Y;
             Z = a.Z + b.Z;
-            return this;
-        }
-
-        public Vector3 AddScalar(float s)
-        {
-            X += s;
-            Y += s;
-            Z += s;
             return this;
         }
 
@@ -151,16 +138,6 @@ namespace LanriLix.Math
             return DivideScalar(Length);
         }
 
-        public Vector3 SetLength(float l)
-        {
-            var old = Length;
-            if (old != 0 && l != old)
-            {
-                MultiplyScalar(l / old);
-            }
-            return this;
-        }
-
         public Vector3 Min(Vector3 v)
         {
             X = System.Math.Min(X, v.X);
@@ -177,12 +154,8 @@ namespace LanriLix.Math
             return this;
         }
 
-        public Vector3 Cross(Vector3 v, Vector3 w = null)
+        public Vector3 Cross(Vector3 v)
         {
-            if (w != null)
-            {
-                return CrossVectors(v, w);
-            }
             return CrossVectors(this.Clone(), v);
         }
 
@@ -250,19 +223,6 @@ namespace LanriLix.Math
         }
 
         /// <summary>
-        /// Rotates (and scales) a direction by the matrix, ignoring translation, and normalizes it.
-        /// </summary>
-        public Vector3 TransformDirection(Matrix4 m)
-        {
-            var e = m.Elements;
-            float x = X, y = Y, z = Z;
-            X = e[0] * x + e[4] * y + e[8] * z;
-            Y = e[1] * x + e[5] * y + e[9] * z;
-            Z = e[2] * x + e[6] * y + e[10] * z;
-            return Normalize();
-        }
-
-        /// <summary>
         /// World point to normalised device coordinates (-1..1) of the camera.
         /// </summary>
         public Vector3 Project(Camera camera)
@@ -287,18 +247,6 @@ namespace LanriLix.Math
             return Set(m.Elements[12], m.Elements[13], m.Elements[14]);
         }
 
-        public Vector3 SetFromMatrixScale(Matrix4 m)
-        {
-            var e = m.Elements;
-            return Set(new Vector3(e[0], e[1], e[2]).Length, new Vector3(e[4], e[5], e[6]).Length,
-                new Vector3(e[8], e[9], e[10]).Length);
-        }
-
-        public bool Equals(Vector3 v)
-        {
-            return v != null && v.X == X && v.Y == Y && v.Z == Z;
-        }
-
         public override string ToString()
         {
             return string.Format("({0}, {1}, {2})", X, Y, Z);
@@ -314,27 +262,12 @@ namespace LanriLix.Math
             return new Vector3(a.X - b.X, a.Y - b.Y, a.Z - b.Z);
         }
 
-        public static Vector3 operator -(Vector3 a)
-        {
-            return new Vector3(-a.X, -a.Y, -a.Z);
-        }
-
         /// <summary>
         /// Component by component.
         /// </summary>
         public static Vector3 operator *(Vector3 a, Vector3 b)
         {
             return new Vector3(a.X * b.X, a.Y * b.Y, a.Z * b.Z);
-        }
-
-        public static Vector3 operator *(Vector3 a, float s)
-        {
-            return new Vector3(a.X * s, a.Y * s, a.Z * s);
-        }
-
-        public static Vector3 operator /(Vector3 a, float s)
-        {
-            return new Vector3(a.X / s, a.Y / s, a.Z / s);
         }
     }
 }

@@ -7,11 +7,6 @@ namespace LanriLix.Math
         public float Z;
         public float W;
 
-        public Vector4()
-        {
-            W = 1;
-        }
-
         public Vector4(float x, float y, float z, float w)
         {
             X = x;

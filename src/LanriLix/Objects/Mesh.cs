@@ -81,10 +81,6 @@ namespace LanriLix.Objects
                 }
                 point.ApplyMatrix4(MatrixWorld);
                 float distance = raycaster.Ray.Origin.DistanceTo(point);
-                if (distance < raycaster.Near || distance > raycaster.Far)
-                {
-                    continue;
-                }
                 var normal = new Vector3().SubVectors(vC, vB).Cross(new Vector3().SubVectors(vA, vB)).Normalize();
                 intersects.Add(new Intersect
                 {

@@ -12,10 +12,5 @@ namespace LanriLix.Renderers
         {
             return vector.Project(camera);
         }
-
-        public Vector3 UnprojectVector(Vector3 vector, Camera camera)
-        {
-            return vector.Unproject(camera);
-        }
     }
 }

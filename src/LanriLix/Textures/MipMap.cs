@@ -5,8 +5,5 @@ namespace LanriLix.Textures
     /// </summary>
     public class MipMap
     {
-        public byte[] Data;
-        public int Width;
-        public int Height;
     }
 }

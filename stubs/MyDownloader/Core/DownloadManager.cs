@@ -28,7 +28,7 @@ namespace MyDownloader.Core
 
         public Downloader Add(ResourceLocation rl, ResourceLocation[] mirrors, string localFile, int segments, bool autoStart)
         {
-            Downloader d = new Downloader(rl, mirrors, localFile, segments);
+            Downloader d = new Downloader(rl, localFile, segments);
             lock (downloads)
             {
                 downloads.Add(d);

@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Net;
 using System.Threading;
-using Newtonsoft.Json;
 
 namespace MyDownloader.Core
 {
@@ -19,17 +18,14 @@ namespace MyDownloader.Core
         {
         }
 
-        public Downloader(ResourceLocation rl, ResourceLocation[] mirrors, string localFile, int segments)
+        public Downloader(ResourceLocation rl, string localFile, int segments)
         {
             ResourceLocation = rl;
-            Mirrors = mirrors;
             LocalFile = localFile;
             RequestedSegments = segments;
         }
 
         public ResourceLocation ResourceLocation { get; set; }
-
-        public ResourceLocation[] Mirrors { get; set; }
 
         public string LocalFile { get; set; }
 
@@ -50,9 +46,6 @@ namespace MyDownloader.Core
             get { return Interlocked.Read(ref transfered); }
             set { Interlocked.Exchange(ref transfered, value); }
         }
-
-        [JsonIgnore]
-        public Exception LastError { get; private set; }
 
         public event EventHandler InfoReceived;
         public event EventHandler<SegmentEventArgs> SegmentStarting;
@@ -78,7 +71,6 @@ namespace MyDownloader.Core
             }
             aborted = false;
             Transfered = 0;
-            LastError = null;
             State = DownloaderState.Preparing;
             new Thread(Run) { IsBackground = true }.Start();
         }
@@ -149,16 +141,14 @@ namespace MyDownloader.Core
                 Segment failed = segments.Find(s => s.LastError != null);
                 if (failed != null || aborted)
                 {
-                    LastError = failed != null ? failed.LastError : new OperationCanceledException();
                     State = DownloaderState.EndedWithError;
                     return;
                 }
                 State = DownloaderState.Ended;
                 DownloadManager.Instance.OnDownloadEnded(this);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
-                LastError = ex;
                 State = DownloaderState.EndedWithError;
             }
         }

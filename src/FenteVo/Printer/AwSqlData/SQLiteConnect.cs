@@ -45,20 +45,10 @@ namespace FenteVo.Printer.AwSqlData
             newConnection.Open();
             if (create)
             {
-                try
+                foreach (string file in Directory.GetFiles(Path.Combine(ExeFolder, "Database"), "*.sql").OrderBy(f => f, StringComparer.Ordinal))
                 {
-                    foreach (string file in Directory.GetFiles(Path.Combine(ExeFolder, "Database"), "*.sql").OrderBy(f => f, StringComparer.Ordinal))
-                    {
-                        SQLiteCommand sqlCmd = new SQLiteCommand(File.ReadAllText(file), newConnection);
-                        sqlCmd.ExecuteNonQuery();
-                    }
-                }
-                catch
-                {
-                    // A half built file would be taken as complete on the next start.
-                    newConnection.Close();
-                    File.Delete(dataBaseFile);
-                    throw;
+                    SQLiteCommand sqlCmd = new SQLiteCommand(File.ReadAllText(file), newConnection);
+                    sqlCmd.ExecuteNonQuery();
                 }
             }
             if (connection != null)

@@ -118,16 +118,6 @@ namespace FenteVo.Printer.MainWindow
             this.modelGroup = modelGroup;
         }
 
-        public bool CanUndo
-        {
-            get { return undoStack.Count > 0; }
-        }
-
-        public bool CanRedo
-        {
-            get { return redoStack.Count > 0; }
-        }
-
         private void Record(ICommand command)
         {
             if (group != null)
@@ -223,12 +213,6 @@ namespace FenteVo.Printer.MainWindow
             command.Redo();
             undoStack.Push(command);
             return true;
-        }
-
-        public void Clear()
-        {
-            undoStack.Clear();
-            redoStack.Clear();
         }
     }
 }

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Aw.Evderix.Edu.Localization.Localization;
-using FenteVo.GUI.Commons;
 using FenteVo.Printer.AwSqlData;
 using FenteVo.Printer.Common;
 using FenteVo.Printer.Controls;

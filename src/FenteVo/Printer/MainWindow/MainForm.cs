@@ -182,6 +182,7 @@ namespace FenteVo.Printer.MainWindow
             this.Padding = new Padding(ResizeBorder);
             this.model_lib_button.Visible = true;
             this.ts_guide.Visible = false;
+            this.ConPanel.ConPrintButton.Click += new EventHandler(this.ConPanel_ConPrintButton_Click);
             InitMoreMenu();
             InitTransformPanels();
             InitSliceView();
@@ -199,7 +200,6 @@ namespace FenteVo.Printer.MainWindow
             this.cut_qiege.Click += new EventHandler(this.cut_qiege_Click);
             this.updata_firmware.Click += new EventHandler(this.updata_firmware_Click);
             this.general_setting.Click += new EventHandler(this.general_setting_Click);
-            this.ConPanel.ConPrintButton.Click += new EventHandler(this.ConPanel_ConPrintButton_Click);
             this.moreMenu = new ContextMenuStrip();
             this.moreMenu.Items.AddRange(new ToolStripItem[] {
                 this.import_file, this.close_product, this.toolStripMenuItemLine4,

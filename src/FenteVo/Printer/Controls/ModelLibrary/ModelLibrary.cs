@@ -199,7 +199,7 @@ namespace FenteVo.Printer.Controls.ModelLibrary
         {
 
             // Stops polling once nothing is queued. Downloads are started from a worker thread,
-            // but this handler is raised by the DispatcherTimer created in the constructor.
+            // but this handler is raised by the timer created in the constructor, on the UI thread.
             if (WaitDownDic.Count < 1)//状态判断
             {
                 timer.Stop();

@@ -85,10 +85,6 @@ namespace FenteVo.Printer.Controls.NewDesign
                 }
                 return startvalue;
             }
-            set
-            {
-                copy_number.ChangeValWithOutEvent(Format(Clamp(value)));
-            }
         }
 
         public DoubleNumScrollBox()

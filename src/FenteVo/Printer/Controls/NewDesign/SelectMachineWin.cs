@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using FenteVo.GUI;
-using FenteVo.GUI.Commons;
 using FenteVo.Printer.AwSqlData;
 using FenteVo.Printer.Common;
 
