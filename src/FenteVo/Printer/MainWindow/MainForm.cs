@@ -181,6 +181,8 @@ namespace FenteVo.Printer.MainWindow
             InitializeComponent();
             this.Padding = new Padding(ResizeBorder);
             this.model_lib_button.Visible = true;
+            this.view_panel.Controls.Add(this.connect_print_button);
+            this.view_panel.Controls.Add(this.show_print_message);
             this.ts_guide.Visible = false;
             this.ConPanel.ConPrintButton.Click += new EventHandler(this.ConPanel_ConPrintButton_Click);
             InitMoreMenu();
