@@ -181,8 +181,14 @@ namespace FenteVo.Printer.MainWindow
             InitializeComponent();
             this.Padding = new Padding(ResizeBorder);
             this.model_lib_button.Visible = true;
+            // The connect button and its status keep their spacing, at the right of the view, clear
+            // of the centred slicing buttons.
             this.view_panel.Controls.Add(this.connect_print_button);
             this.view_panel.Controls.Add(this.show_print_message);
+            int spacing = this.show_print_message.Left - this.connect_print_button.Left;
+            this.show_print_message.Left = this.view_panel.Width - this.show_print_message.Width - this.flowTopBtnPanel.Top;
+            this.connect_print_button.Left = this.show_print_message.Left - spacing;
+            this.show_print_message.Anchor = this.connect_print_button.Anchor = AnchorStyles.Top | AnchorStyles.Right;
             this.ts_guide.Visible = false;
             this.ConPanel.ConPrintButton.Click += new EventHandler(this.ConPanel_ConPrintButton_Click);
             InitMoreMenu();
