@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
+using FenteVo.Printer.Common;
 using FenteVo.GUI;
 using FenteVo.Printer.Controls.NewDesign;
 using FenteVo.Printer.MainWindow;
@@ -20,14 +21,14 @@ namespace FenteVo.Printer.Controls
         public CopySetting(MainForm form)
         {
             mainForm = form;
-            base.Title = "复制模型";
+            base.Title = CommonSetting.GetResource("CopySetting", "Title");
             this.BackColor = Color.White;
             this.ClientSize = new Size(348, 180);
             this.StartPosition = FormStartPosition.CenterParent;
             Label labelCount = new Label
             {
                 AutoSize = true,
-                Text = "复制数量",
+                Text = CommonSetting.GetResource("CopySetting", "Count"),
                 Font = new Font("微软雅黑", 14f, FontStyle.Regular, GraphicsUnit.Pixel),
                 ForeColor = Color.FromArgb(102, 102, 102),
                 Location = new Point(30, 75)
@@ -38,7 +39,7 @@ namespace FenteVo.Printer.Controls
             copyCount.StartValue = 1;
             confirm_button = new ButtonEX
             {
-                Text = "确定",
+                Text = CommonSetting.GetResource("CopySetting", "OK"),
                 Font = new Font("微软雅黑", 14f, FontStyle.Regular, GraphicsUnit.Pixel),
                 FlatStyle = FlatStyle.Flat,
                 BackColor = Color.FromArgb(22, 153, 255),

@@ -30,7 +30,7 @@ namespace FenteVo.Printer.Controls
             this.BackColor = Color.FromArgb(42, 62, 83);
             this.Size = new Size(240, 210);
             Panel titlePanel = new Panel { BackColor = Color.FromArgb(31, 49, 68), Location = new Point(0, 0), Size = new Size(240, 36) };
-            labelTitle = new Label { AutoSize = true, Text = "缩放", ForeColor = Color.FromArgb(231, 234, 236), Location = new Point(39, 8),
+            labelTitle = new Label { AutoSize = true, Text = CommonSetting.GetResource("ScaleControl", "Title"), ForeColor = Color.FromArgb(231, 234, 236), Location = new Point(39, 8),
                 Font = new Font("微软雅黑", 12F, FontStyle.Regular, GraphicsUnit.Point, 134) };
             closeButton = new ButtonEX { Text = "×", ForeColor = Color.White, FlatStyle = FlatStyle.Flat, Location = new Point(204, 0), Size = new Size(36, 36) };
             closeButton.FlatAppearance.BorderSize = 0;
@@ -59,7 +59,7 @@ namespace FenteVo.Printer.Controls
                 scaleBoxes[i] = box;
                 this.Controls.Add(box);
             }
-            scaleReset = new ButtonEX { Text = "重置", ForeColor = Color.White, BackColor = Color.FromArgb(1, 162, 216), FlatStyle = FlatStyle.Flat,
+            scaleReset = new ButtonEX { Text = CommonSetting.GetResource("ScaleControl", "Reset"), ForeColor = Color.White, BackColor = Color.FromArgb(1, 162, 216), FlatStyle = FlatStyle.Flat,
                 Location = new Point(28, 164), Size = new Size(88, 28) };
             scaleReset.Click += scaleReset_Click;
             this.Controls.Add(scaleReset);

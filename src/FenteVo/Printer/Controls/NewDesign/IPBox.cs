@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
+using FenteVo.Printer.Common;
 using FenteVo.Printer.SocketUtil.Entity;
 using FenteVo.Printer.SocketUtil.NetConnUtil;
 
@@ -45,7 +46,7 @@ namespace FenteVo.Printer.Controls.NewDesign
                 return;
             }
             connect_btn.Enabled = false;
-            msgLabel.Text = "正在连接 ······";
+            msgLabel.Text = CommonSetting.GetResource("IPBox", "Connecting");
             SocketHelper.ConnectPrinter(address, ConFailed, ConSuccess);
         }
 
@@ -54,7 +55,7 @@ namespace FenteVo.Printer.Controls.NewDesign
         {
             BeginInvoke(new Action(() =>
             {
-                msgLabel.Text = "连接失败";
+                msgLabel.Text = CommonSetting.GetResource("IPBox", "Failed");
                 connect_btn.Enabled = true;
             }));
         }
@@ -64,7 +65,7 @@ namespace FenteVo.Printer.Controls.NewDesign
         {
             BeginInvoke(new Action(() =>
             {
-                msgLabel.Text = "已连接 " + info.Name;
+                msgLabel.Text = CommonSetting.GetResource("IPBox", "Connected") + info.Name;
                 connect_btn.Enabled = true;
                 PrinterConWin win = FindForm() as PrinterConWin;
                 if (win != null)
@@ -111,7 +112,7 @@ namespace FenteVo.Printer.Controls.NewDesign
             this.titlelabel.ForeColor = Color.FromArgb(102, 102, 102);
             this.titlelabel.Location = new Point(16, 19);
             this.titlelabel.Name = "titlelabel";
-            this.titlelabel.Text = "IP连接";
+            this.titlelabel.Text = CommonSetting.GetResource("IPBox", "Title");
             // 
             // titleline
             // 
@@ -133,7 +134,7 @@ namespace FenteVo.Printer.Controls.NewDesign
             this.connect_btn.Location = new Point(320, 78);
             this.connect_btn.Name = "connect_btn";
             this.connect_btn.Size = new Size(100, 30);
-            this.connect_btn.Text = "连接";
+            this.connect_btn.Text = CommonSetting.GetResource("IPBox", "Connect");
             this.connect_btn.Click += new EventHandler(this.connect_btn_Click);
             // 
             // msgLabel

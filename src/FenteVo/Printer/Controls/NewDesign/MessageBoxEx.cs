@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
+using FenteVo.Printer.Common;
 using FenteVo.GUI;
 using FenteVo.Printer.Controls.NewDesign;
 
@@ -29,7 +30,7 @@ namespace FenteVo.Printer.Controls
         /// </summary>
         public static DialogResult ShowMessage(string text)
         {
-            return ShowMessage("提示", text, MessageType.Information);
+            return ShowMessage(CommonSetting.GetResource("MessageBoxEx", "Title"), text, MessageType.Information);
         }
 
         /// <summary>
