@@ -44,6 +44,8 @@ namespace FenteVo.Printer.Controls.ModelLibrary
 			// Must run after InitializeComponent because it reads the designer sizes. It centres
 			// the label and puts it at the bottom: a 100x110 tile and a 100x17 label give (0, 93).
 			LoadModelNamePostion();
+			// The tile is sized again by its list (and scaled by the font), so the label follows.
+			this.SizeChanged += (sender, e) => LoadModelNamePostion();
 
 			ellipse = new UCProcessEllipse();
 			ellipse.BackColor = this.BackColor;
