@@ -10,7 +10,6 @@ using System;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using FenteVo.Printer.Controls.NewDesign;
 using LanriLix.Core;
 using LanriLix.Extend.Loaders;
 
