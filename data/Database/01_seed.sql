@@ -69,6 +69,7 @@ INSERT INTO AwSettings (ID, ItemName, ItemValue, IsDefault, IsUsed) VALUES (5, '
 INSERT INTO AwSettings (ID, ItemName, ItemValue, IsDefault, IsUsed) VALUES (6, 'TemplateName', 'Standard', 1, 1);
 INSERT INTO AwSettings (ID, ItemName, ItemValue, IsDefault, IsUsed) VALUES (7, 'FilamentName1', 'PLA', 1, 1);
 INSERT INTO AwSettings (ID, ItemName, ItemValue, IsDefault, IsUsed) VALUES (8, 'FilamentName2', 'PLA', 1, 1);
+INSERT INTO AwSettings (ID, ItemName, ItemValue, IsDefault, IsUsed) VALUES (9, 'RecentFiles', '', 0, 1);
 
 -- Factory templates of the printer for PLA (keys Fine, Standard, Fast; shown through the
 -- theme texts AwTemplate/<key>). The IsDefault 1 rows are the factory values a reset restores.

@@ -31,6 +31,38 @@ namespace FenteVo.Printer.Tests
         }
 
         [Fact]
+        public void RecentFilesPutTheLastFirstKeepTenAndDropAMissingOne()
+        {
+            string msg;
+            string before = AwSettings.FindItemValue(RecentFiles.ItemName, false, out msg);
+            string kept = Path.GetTempFileName();
+            string gone = Path.GetTempFileName();
+            try
+            {
+                for (int i = 0; i < RecentFiles.MaxCount; i++)
+                {
+                    RecentFiles.Add(Path.Combine(Path.GetTempPath(), "old" + i + ".stl"));
+                }
+                RecentFiles.Add(kept);
+                RecentFiles.Add(gone);
+                RecentFiles.Add(kept);
+                Assert.Equal(RecentFiles.MaxCount, RecentFiles.Load().Count);
+                Assert.Equal(new[] { kept, gone }, RecentFiles.Load().Take(2));
+
+                File.Delete(gone);
+                Assert.True(RecentFiles.Exists(kept));
+                Assert.False(RecentFiles.Exists(gone));
+                Assert.DoesNotContain(gone, RecentFiles.Load());
+                Assert.Equal(kept, RecentFiles.Load()[0]);
+            }
+            finally
+            {
+                File.Delete(kept);
+                AwSettings.UpdataSettingsData(new AwSettingsData { ItemName = RecentFiles.ItemName, ItemValue = before, IsUsed = true }, out msg);
+            }
+        }
+
+        [Fact]
         public void TemplateSaveKeepsFactoryRowAndInsertDeleteChangeTheList()
         {
             string msg;

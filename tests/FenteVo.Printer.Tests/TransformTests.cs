@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using FenteVo.Printer.Common;
 using FenteVo.Printer.Controls.NewDesign;
 using FenteVo.Printer.MainWindow;
 using LanriLix.Cameras;
@@ -17,7 +19,8 @@ using Xunit;
 namespace FenteVo.Printer.Tests
 {
     /// <summary>
-    /// Moving, turning and scaling through the main window's panels, and its undo history. One
+    /// Moving, turning and scaling through the main window's panels, its undo history, and saving
+    /// and reopening the plate. One
     /// window serves the class; each test starts with an empty plate and history.
     /// </summary>
     public class TransformTests : IClassFixture<TransformTests.Window>
@@ -78,13 +81,18 @@ namespace FenteVo.Printer.Tests
         /// <summary>
         /// A 10 x 20 x 30 box put on the plate by the viewer, and selected.
         /// </summary>
-        private Object3D AddBox()
+        private static float[] BoxPositions()
         {
             float[][] v = { new[] { 0f, 0, 0 }, new[] { 10f, 0, 0 }, new[] { 10f, 20, 0 }, new[] { 0f, 20, 0 },
                 new[] { 0f, 0, 30 }, new[] { 10f, 0, 30 }, new[] { 10f, 20, 30 }, new[] { 0f, 20, 30 } };
             int[] faces = { 0, 2, 1, 0, 3, 2, 4, 5, 6, 4, 6, 7, 0, 1, 5, 0, 5, 4, 1, 2, 6, 1, 6, 5, 2, 3, 7, 2, 7, 6, 3, 0, 4, 3, 4, 7 };
+            return faces.SelectMany(i => v[i]).ToArray();
+        }
+
+        private Object3D AddBox()
+        {
             BufferGeometry geometry = new BufferGeometry();
-            geometry.AddAttribute("position", new BufferAttribute<float>(faces.SelectMany(i => v[i]).ToArray(), 3));
+            geometry.AddAttribute("position", new BufferAttribute<float>(BoxPositions(), 3));
             form.ModelViewer.ModelInitialize(geometry);
             Object3D model = form.ModelViewer.ModelGroup.Children.Last();
             form.ModelViewer.SelectedModels.Clear();
@@ -96,6 +104,58 @@ namespace FenteVo.Printer.Tests
         {
             model.UpdateMatrixWorld(true);
             return Object3DHelper.CalculateWorldBoundingBox(model);
+        }
+
+        private void WaitForModels(int count)
+        {
+            for (int i = 0; i < 250 && form.ModelViewer.ModelGroup.Children.Count < count; i++)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+            Assert.Equal(count, form.ModelViewer.ModelGroup.Children.Count);
+        }
+
+        [Fact]
+        public void SavedPlateReopensFromTheRecentListInItsPlace()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "plate_" + Guid.NewGuid().ToString("N") + ".stl");
+            try
+            {
+                float[] box = BoxPositions();
+                using (BinaryWriter w = new BinaryWriter(File.Create(file)))
+                {
+                    w.Write(new byte[80]);
+                    w.Write(box.Length / 9);
+                    for (int t = 0; t < box.Length; t += 9)
+                    {
+                        w.Write(new byte[12]);
+                        for (int i = 0; i < 9; i++) w.Write(box[t + i]);
+                        w.Write((ushort)0);
+                    }
+                }
+                form.ImportFiles(new[] { file });
+                WaitForModels(1);
+                AddBox();
+                Box3 plate = WorldBox(form.ModelViewer.ModelGroup);
+
+                // The plate came from the file, so saving writes both boxes back into it.
+                Click("ts_save");
+                Click("ts_newfile");
+                Assert.Equal(file, RecentFiles.Load()[0]);
+                ToolStripMenuItem recent = (ToolStripMenuItem)typeof(MainForm).GetField("recent_open_file", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+                recent.DropDownItems[0].PerformClick();
+                WaitForModels(1);
+
+                Mesh reopened = (Mesh)form.ModelViewer.ModelGroup.Children[0];
+                Assert.Equal(2 * box.Length, ((BufferGeometry)reopened.Geometry).Positions.Length);
+                Box3 back = WorldBox(reopened);
+                Assert.True(back.Min.DistanceTo(plate.Min) < 1e-3 && back.Max.DistanceTo(plate.Max) < 1e-3);
+            }
+            finally
+            {
+                File.Delete(file);
+            }
         }
 
         [Fact]

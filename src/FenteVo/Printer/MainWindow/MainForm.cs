@@ -7,11 +7,15 @@ using System.Drawing.Imaging;
 using System.Management;
 using System.Windows.Forms;
 using System;
+using System.Collections.Generic;
+using System.ComponentModel;
 using System.Drawing;
 using System.IO;
 using System.Linq;
+using FenteVo.Printer.Common;
 using LanriLix.Core;
 using LanriLix.Extend.Loaders;
+using LordeRen;
 
 namespace FenteVo.Printer.MainWindow
 {
@@ -188,7 +192,8 @@ namespace FenteVo.Printer.MainWindow
             this.show_print_message.Left = this.view_panel.Width - this.show_print_message.Width - this.flowTopBtnPanel.Top;
             this.connect_print_button.Left = this.show_print_message.Left - spacing;
             this.show_print_message.Anchor = this.connect_print_button.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            this.ts_guide.Visible = false;
+            this.save_button.Visible = true;
+            this.file.DropDownItems.Insert(this.file.DropDownItems.IndexOf(this.ts_saveto), this.ts_save);
             this.ConPanel.ConPrintButton.Click += new EventHandler(this.ConPanel_ConPrintButton_Click);
             InitMoreMenu();
             InitTransformPanels();
@@ -209,7 +214,7 @@ namespace FenteVo.Printer.MainWindow
             this.general_setting.Click += new EventHandler(this.general_setting_Click);
             this.moreMenu = new ContextMenuStrip();
             this.moreMenu.Items.AddRange(new ToolStripItem[] {
-                this.import_file, this.close_product, this.toolStripMenuItemLine4,
+                this.import_file, this.close_product, this.output_model, this.recent_open_file, this.toolStripMenuItemLine4,
                 this.chexiao_cancel, this.restore, this.copy_fuzhi, this.clear_qingchu, this.toolStripMenuItemLine5,
                 this.cut_qiege, this.updata_firmware, this.toolStripMenuItemLine8, this.general_setting });
             this.more_button.Visible = true;
@@ -373,6 +378,7 @@ namespace FenteVo.Printer.MainWindow
             ModelViewer.SendToBack();
             InitTransformEvents();
             InitLanguageMenu();
+            RefreshRecentMenu();
         }
 
         private void mainform_Activated(object sender, EventArgs e)
@@ -389,6 +395,10 @@ namespace FenteVo.Printer.MainWindow
         /// </summary>
         public void ImportFiles(string[] files)
         {
+            if (files.Length == 1 && ModelViewer.ModelGroup.Children.Count == 0)
+            {
+                plateFile = files[0];
+            }
             foreach (string file in files)
             {
                 Loader loader;
@@ -407,6 +417,8 @@ namespace FenteVo.Printer.MainWindow
                     if (geometry != null)
                     {
                         ModelViewer.ModelInitialize(geometry);
+                        RecentFiles.Add(file);
+                        RefreshRecentMenu();
                     }
                     else
                     {
@@ -446,11 +458,13 @@ namespace FenteVo.Printer.MainWindow
 
         private void ts_newfile_Click(object sender, EventArgs e)
         {
+            plateFile = null;
             ts_clearplane_Click(sender, e);
         }
 
         private void close_product_Click(object sender, EventArgs e)
         {
+            plateFile = null;
             ts_clearplane_Click(sender, e);
         }
 
@@ -517,19 +531,98 @@ namespace FenteVo.Printer.MainWindow
 
         #region File and help items
 
-        private void ts_saveto_Click(object sender, EventArgs e)
-        {
-            savefile_btn_Click(sender, e);
-        }
+        /// <summary>
+        /// The file the plate came from or was last saved to; null for a new plate.
+        /// </summary>
+        private string plateFile;
 
         private void ts_save_Click(object sender, EventArgs e)
         {
-            savefile_btn_Click(sender, e);
+            SavePlate(plateFile);
         }
 
         private void save_button_Click(object sender, EventArgs e)
         {
-            savefile_btn_Click(sender, e);
+            SavePlate(plateFile);
+        }
+
+        private void ts_saveto_Click(object sender, EventArgs e)
+        {
+            SavePlate(null);
+        }
+
+        private void SavePlate(string file)
+        {
+            plateFile = SaveModels(ModelViewer.ModelGroup.Children, file) ?? plateFile;
+        }
+
+        private void output_model_Click(object sender, EventArgs e)
+        {
+            SaveModels(ModelViewer.SelectedModels.Count > 0 ? ModelViewer.SelectedModels : ModelViewer.ModelGroup.Children, null);
+        }
+
+        /// <summary>
+        /// Writes the models as one STL in world coordinates with the slicer's own writer, asking
+        /// for a name when file is null. Returns the file written, or null.
+        /// </summary>
+        private string SaveModels(List<Object3D> models, string file)
+        {
+            if (models.Count == 0)
+            {
+                MessageBoxEx.ShowMessage(CommonSetting.GetResource("MainForm", "NoModelToSave"));
+                return null;
+            }
+            if (file == null)
+            {
+                using (SaveFileDialog dialog = new SaveFileDialog { Filter = "STL (*.stl)|*.stl", DefaultExt = "stl" })
+                {
+                    if (dialog.ShowDialog(this) != DialogResult.OK)
+                    {
+                        return null;
+                    }
+                    file = dialog.FileName;
+                }
+            }
+            Group group = new Group();
+            group.Children.AddRange(models);
+            DoWorkEventArgs args = new DoWorkEventArgs(null);
+            using (CuraEngine writer = new CuraEngine(Application.StartupPath, ModelViewer, printerParameter))
+            {
+                if (!writer.SaveComposition(group, file, args))
+                {
+                    MessageBoxEx.ShowMessage(CommonSetting.GetResource("MainForm", "SaveFailed") + "\n" + ((SliceResult)args.Result).Message);
+                    return null;
+                }
+            }
+            RecentFiles.Add(file);
+            RefreshRecentMenu();
+            return file;
+        }
+
+        private void RefreshRecentMenu()
+        {
+            recent_open_file.DropDownItems.Clear();
+            foreach (string file in RecentFiles.Load())
+            {
+                recent_open_file.DropDownItems.Add(file, null, (s, e) => OpenRecentFile(file));
+            }
+        }
+
+        private void recent_open_file_Click(object sender, EventArgs e)
+        {
+            RefreshRecentMenu();
+            recent_open_file.ShowDropDown();
+        }
+
+        private void OpenRecentFile(string file)
+        {
+            if (!RecentFiles.Exists(file))
+            {
+                RefreshRecentMenu();
+                MessageBoxEx.ShowMessage(string.Format(CommonSetting.GetResource("MainForm", "FileNotFound"), file));
+                return;
+            }
+            ImportFiles(new[] { file });
         }
 
         private void ts_update_Click(object sender, EventArgs e)
@@ -539,23 +632,16 @@ namespace FenteVo.Printer.MainWindow
 
         private void ts_about_Click(object sender, EventArgs e)
         {
-            MessageBoxEx.ShowMessage(this.Text + " " + Application.ProductVersion);
-        }
-
-        // No recent-file list, model export, guide, diagnosis or web page is in the program:
-        // their items are not shown, and their handlers do nothing.
-        private void recent_open_file_Click(object sender, EventArgs e)
-        {
-        }
-
-        private void output_model_Click(object sender, EventArgs e)
-        {
+            MessageBoxEx.ShowMessage(Application.ProductName + " " + typeof(MainForm).Assembly.GetName().Version);
         }
 
         private void ts_guide_Click(object sender, EventArgs e)
         {
+            MessageBoxEx.ShowMessage(CommonSetting.GetResource("MainForm", "Guide"));
         }
 
+        // The program has no printer diagnosis and names no web page: these items, which the
+        // designer places in no menu, do nothing.
         private void toolStripMenuItemEX1_Click(object sender, EventArgs e)
         {
         }

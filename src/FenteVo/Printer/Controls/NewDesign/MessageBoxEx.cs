@@ -22,6 +22,9 @@ namespace FenteVo.Printer.Controls
             this.InitializeComponent();
             this.Title = title;
             this.messageLabel.Text = text;
+            // A longer text makes the box taller; the label and the button follow its bottom.
+            int textHeight = TextRenderer.MeasureText(text, this.messageLabel.Font, new Size(this.messageLabel.Width, 0), TextFormatFlags.WordBreak).Height;
+            this.Height += Math.Max(0, textHeight - this.messageLabel.Height);
             this.iconBox.Image = GetIcon(type).ToBitmap();
         }
 
@@ -100,6 +103,7 @@ namespace FenteVo.Printer.Controls
             this.messageLabel.Name = "messageLabel";
             this.messageLabel.Size = new Size(294, 70);
             this.messageLabel.TabIndex = 0;
+            this.messageLabel.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
             this.messageLabel.TextAlign = ContentAlignment.MiddleLeft;
             // 
             // confirm_button
@@ -118,6 +122,7 @@ namespace FenteVo.Printer.Controls
             this.confirm_button.Radius = 8;
             this.confirm_button.Size = new Size(96, 32);
             this.confirm_button.TabIndex = 1;
+            this.confirm_button.Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
             this.confirm_button.Text = "OK";
             this.confirm_button.UseVisualStyleBackColor = false;
             this.confirm_button.Click += new EventHandler(this.confirm_button_Click);
