@@ -610,7 +610,6 @@ namespace FenteVo.Printer.MainWindow
 
         private void recent_open_file_Click(object sender, EventArgs e)
         {
-            RefreshRecentMenu();
             recent_open_file.ShowDropDown();
         }
 
