@@ -22,11 +22,8 @@ namespace LanriLix.Core
 
         public abstract void ApplyMatrix(Matrix4 matrix);
 
-        public event EventHandler Disposed;
-
         public virtual void Dispose()
         {
-            Disposed?.Invoke(this, EventArgs.Empty);
         }
     }
 }

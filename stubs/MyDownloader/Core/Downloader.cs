@@ -13,6 +13,7 @@ namespace MyDownloader.Core
         private long transfered;
         private volatile bool aborted;
         private volatile DownloaderState state;
+        private int requestedSegments;
 
         public Downloader()
         {
@@ -22,14 +23,12 @@ namespace MyDownloader.Core
         {
             ResourceLocation = rl;
             LocalFile = localFile;
-            RequestedSegments = segments;
+            requestedSegments = segments;
         }
 
         public ResourceLocation ResourceLocation { get; set; }
 
         public string LocalFile { get; set; }
-
-        public int RequestedSegments { get; set; }
 
         public long FileSize { get; set; }
 
@@ -112,7 +111,7 @@ namespace MyDownloader.Core
                 }
 
                 List<Segment> segments = new List<Segment>();
-                int count = RemoteFileInfo.AcceptRanges && FileSize > 0 ? (int)Math.Max(1, Math.Min(RequestedSegments, FileSize)) : 1;
+                int count = RemoteFileInfo.AcceptRanges && FileSize > 0 ? (int)Math.Max(1, Math.Min(requestedSegments, FileSize)) : 1;
                 long size = FileSize > 0 ? FileSize / count : 0;
                 for (int i = 0; i < count; i++)
                 {

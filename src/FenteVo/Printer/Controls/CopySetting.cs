@@ -54,14 +54,9 @@ namespace FenteVo.Printer.Controls
             this.Controls.Add(confirm_button);
         }
 
-        public int CopyCount
-        {
-            get { return copyCount.Value; }
-        }
-
         private void confirm_Click(object sender, EventArgs e)
         {
-            int count = Math.Max(copyCount.Min, Math.Min(copyCount.Max, CopyCount));
+            int count = Math.Max(copyCount.Min, Math.Min(copyCount.Max, copyCount.Value));
             mainForm.CopySelectedModels((uint)count);
             base.DialogResult = DialogResult.OK;
             base.Close();

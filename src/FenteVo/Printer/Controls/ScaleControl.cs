@@ -76,11 +76,6 @@ namespace FenteVo.Printer.Controls
             this.Location = new Point(x, y);
         }
 
-        private static float Get(Vector3 v, int axis)
-        {
-            return axis == 0 ? v.X : (axis == 1 ? v.Y : v.Z);
-        }
-
         /// <summary>
         /// A factor that does not parse or is not above 0 leaves the axis as it was.
         /// </summary>
@@ -134,7 +129,7 @@ namespace FenteVo.Printer.Controls
             {
                 for (int i = 0; i < 3; i++)
                 {
-                    scaleBoxes[i].Text = Get(object3D.Scale, i).ToString(CommonSetting.FloatFormat, Common.InternationCI);
+                    scaleBoxes[i].Text = ModelEdit.Axis(object3D.Scale, i).ToString(CommonSetting.FloatFormat, Common.InternationCI);
                 }
             }
         }

@@ -64,14 +64,12 @@ namespace FenteVo.Printer.MainWindow
             DoubleNumScrollBox[] moveBoxes = { move_panel_boxx, move_panel_boxy, move_panel_boxz };
             DoubleNumScrollBox[] sizeBoxes = { zoom_panel_boxx, zoom_panel_boxy, zoom_panel_boxz };
             TextBoxControl[] factorBoxes = { zoom_panel_textx, zoom_panel_texty, zoom_panel_textz };
-            AngleNumScrollBox[] angleBoxes = { rotate_panel_boxX, rotate_panel_boxY, rotate_panel_boxZ };
             for (int i = 0; i < 3; i++)
             {
                 int axis = i;
                 moveBoxes[i].ValueChangedCallback = v => SetModelPosition(axis, (float)v);
                 sizeBoxes[i].ValueChangedCallback = v => SetModelSize(axis, (float)v);
                 factorBoxes[i].ValueChangedCallback = v => SetModelScaleFactor(axis, (float)v);
-                angleBoxes[i].ValueChangedCallback = v => SetModelAngle(axis, v);
             }
             zoom_panel_bilicbox.CheckedChanged += (s, e) => UpdateTransformPanels();
             zoom_panel_allcbox.CheckedChanged += (s, e) => UpdateTransformPanels();
@@ -337,6 +335,19 @@ namespace FenteVo.Printer.MainWindow
         }
 
         /// <summary>
+        /// Runs an edit of the view and records the models it moved or added as one undo step.
+        /// </summary>
+        private void RecordViewEdit(Action edit)
+        {
+            Dictionary<Object3D, Vector3> positions = SnapshotPositions();
+            edit();
+            commandManager.BeginGroup();
+            RecordChangesSince(positions);
+            commandManager.EndGroup();
+            AfterModelEdit();
+        }
+
+        /// <summary>
         /// With auto Z on, models dropped below or lifted above the plate go back onto it.
         /// </summary>
         private void DropToPlate(IEnumerable<Object3D> models)
@@ -459,22 +470,12 @@ namespace FenteVo.Printer.MainWindow
 
         private void move_panel_btncenter_Click(object sender, EventArgs e)
         {
-            Dictionary<Object3D, Vector3> positions = SnapshotPositions();
-            ModelViewer.CenterSelectedModel();
-            commandManager.BeginGroup();
-            RecordChangesSince(positions);
-            commandManager.EndGroup();
-            AfterModelEdit();
+            RecordViewEdit(ModelViewer.CenterSelectedModel);
         }
 
         private void move_panel_btnbottom_Click(object sender, EventArgs e)
         {
-            Dictionary<Object3D, Vector3> positions = SnapshotPositions();
-            ModelViewer.FlattenSelectedModel();
-            commandManager.BeginGroup();
-            RecordChangesSince(positions);
-            commandManager.EndGroup();
-            AfterModelEdit();
+            RecordViewEdit(ModelViewer.FlattenSelectedModel);
         }
 
         /// <summary>
@@ -482,13 +483,11 @@ namespace FenteVo.Printer.MainWindow
         /// </summary>
         private void move_panel_btnset_Click(object sender, EventArgs e)
         {
-            Dictionary<Object3D, Vector3> positions = SnapshotPositions();
-            ModelViewer.CenterSelectedModel();
-            ModelViewer.FlattenSelectedModel();
-            commandManager.BeginGroup();
-            RecordChangesSince(positions);
-            commandManager.EndGroup();
-            AfterModelEdit();
+            RecordViewEdit(() =>
+            {
+                ModelViewer.CenterSelectedModel();
+                ModelViewer.FlattenSelectedModel();
+            });
         }
 
         /// <summary>
@@ -653,12 +652,7 @@ namespace FenteVo.Printer.MainWindow
             {
                 return;
             }
-            Dictionary<Object3D, Vector3> positions = SnapshotPositions();
-            ModelViewer.CopySelectedModel(count);
-            commandManager.BeginGroup();
-            RecordChangesSince(positions);
-            commandManager.EndGroup();
-            AfterModelEdit();
+            RecordViewEdit(() => ModelViewer.CopySelectedModel(count));
         }
 
         /// <summary>
@@ -683,12 +677,7 @@ namespace FenteVo.Printer.MainWindow
 
         private void optimize_layout_button_Click(object sender, EventArgs e)
         {
-            Dictionary<Object3D, Vector3> positions = SnapshotPositions();
-            ModelViewer.AutoPosition();
-            commandManager.BeginGroup();
-            RecordChangesSince(positions);
-            commandManager.EndGroup();
-            AfterModelEdit();
+            RecordViewEdit(ModelViewer.AutoPosition);
         }
 
         #endregion
