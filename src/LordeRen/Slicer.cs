@@ -108,6 +108,7 @@ namespace LordeRen
                         int previousPercent = 0;
                         UpdateProgress(0, "ModelPrepairing");
                         Matrix4 matrix = new Matrix4().Copy(mesh.MatrixWorld);
+                        Matrix4 normalMatrix = new Matrix4().GetNormalMatrix(matrix);
                         BufferGeometry geom = (BufferGeometry)mesh.Geometry;
                         var shaderAttributes =
                             geom.Attributes;
@@ -138,11 +139,14 @@ namespace LordeRen
                                 UInt32 idx2 = indices[i + 2];
 
                                 // Each record holds 12 floats plus a UInt16, 50 bytes in total.
-                                // Only the first vertex's normal is used, and it is not
-                                // transformed by the matrix.
-                                writer.Write(normals[idx0 * 3]);
-                                writer.Write(normals[idx0 * 3 + 1]);
-                                writer.Write(normals[idx0 * 3 + 2]);
+                                // Only the first vertex's normal is used, turned like the mesh.
+                                v.Set(normals[idx0 * 3],
+                                    normals[idx0 * 3 + 1],
+                                    normals[idx0 * 3 + 2]);
+                                v.ApplyMatrix4(normalMatrix).Normalize();
+                                writer.Write(v.X);
+                                writer.Write(v.Y);
+                                writer.Write(v.Z);
 
                                 v.Set(vertices[idx0 * 3],
                                     vertices[idx0 * 3 + 1],
@@ -195,9 +199,11 @@ namespace LordeRen
                                     fileStream.Close();
                                     return false;
                                 }
-                                writer.Write((float)normals[i]);
-                                writer.Write((float)normals[i + 1]);
-                                writer.Write((float)normals[i + 2]);
+                                v.Set(normals[i], normals[i + 1], normals[i + 2]);
+                                v.ApplyMatrix4(normalMatrix).Normalize();
+                                writer.Write(v.X);
+                                writer.Write(v.Y);
+                                writer.Write(v.Z);
                                 for (j = 0; j < 3; j++)
                                 {
                                     v.Set(vertices[i + j * 3],

@@ -112,6 +112,11 @@ namespace FenteVo.Printer.MainWindow
         private MacroCommand group;
         private int groupDepth;
 
+        /// <summary>
+        /// Called after each recorded edit, undo and redo: the models on the plate have changed.
+        /// </summary>
+        public Action ChangedAction { get; set; }
+
         /// <param name="modelGroup">Gives the group that removed models go back into.</param>
         public CommandManager(Func<Group> modelGroup)
         {
@@ -127,6 +132,7 @@ namespace FenteVo.Printer.MainWindow
             }
             undoStack.Push(command);
             redoStack.Clear();
+            ChangedAction?.Invoke();
         }
 
         public void BeginGroup()
@@ -200,6 +206,7 @@ namespace FenteVo.Printer.MainWindow
             ICommand command = undoStack.Pop();
             command.Undo();
             redoStack.Push(command);
+            ChangedAction?.Invoke();
             return true;
         }
 
@@ -212,6 +219,7 @@ namespace FenteVo.Printer.MainWindow
             ICommand command = redoStack.Pop();
             command.Redo();
             undoStack.Push(command);
+            ChangedAction?.Invoke();
             return true;
         }
     }

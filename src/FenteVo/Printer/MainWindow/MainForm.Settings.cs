@@ -60,6 +60,11 @@ namespace FenteVo.Printer.MainWindow
             {
                 string templateName = AwSettings.FindItemValue("TemplateName", false, out msg);
                 CommonData.templateData = AwTemplate.FindTemplateDataByName(CommonData.printerData.PrinterName, templateName, CommonData.filamentData1.Name, false, out msg);
+                if (CommonData.templateData == null && CommonData.GetTemplateList(CommonData.printerData.PrinterName, CommonData.filamentData1.Name, out msg))
+                {
+                    // The saved profile is gone (deleted): the first one of the printer and filament takes its place.
+                    CommonData.templateData = AwTemplate.FindTemplateDataByName(CommonData.printerData.PrinterName, CommonData.TemplateName2Key(CommonData.templateList[0]), CommonData.filamentData1.Name, false, out msg);
+                }
                 if (CommonData.templateData == null)
                 {
                     MessageBoxEx.ShowMessage(msg);

@@ -73,14 +73,26 @@ namespace FenteVo.Printer.MainWindow
             }
 
             // The engine replaces the last G-code file, so its preview goes too.
-            this.slicedGcodeFile = null;
-            ModelViewer.ClearGcodeModels();
-            this.slideview_btn.Visible = false;
+            DropSlicedGcode();
             this.slicer = new CuraEngine(workDir, ModelViewer, printerParameter);
             this.progressPanel.RunningWorker = this.slicer.SlicerWorker;
             ShowProgress(0);
             this.startslice_btn.Text = CommonSetting.GetResource("MainForm", "CancelSlice");
             this.slicer.SliceAsync(SliceCompleted, (s, args) => ShowProgress(args.ProgressPercentage));
+        }
+
+        /// <summary>
+        /// The last G-code and its preview go, as they no longer match the plate.
+        /// </summary>
+        private void DropSlicedGcode()
+        {
+            if (this.slicedGcodeFile == null)
+            {
+                return;
+            }
+            this.slicedGcodeFile = null;
+            ModelViewer.ClearGcodeModels();
+            ShowPreview(false);
         }
 
         private void ShowProgress(int percent)

@@ -60,6 +60,7 @@ namespace FenteVo.Printer.MainWindow
         private void InitTransformPanels()
         {
             commandManager = new CommandManager(() => ModelViewer.ModelGroup);
+            commandManager.ChangedAction = DropSlicedGcode;
 
             DoubleNumScrollBox[] moveBoxes = { move_panel_boxx, move_panel_boxy, move_panel_boxz };
             DoubleNumScrollBox[] sizeBoxes = { zoom_panel_boxx, zoom_panel_boxy, zoom_panel_boxz };

@@ -395,10 +395,7 @@ namespace FenteVo.Printer.MainWindow
         /// </summary>
         public void ImportFiles(string[] files)
         {
-            if (files.Length == 1 && ModelViewer.ModelGroup.Children.Count == 0)
-            {
-                plateFile = files[0];
-            }
+            bool newPlate = files.Length == 1 && ModelViewer.ModelGroup.Children.Count == 0;
             foreach (string file in files)
             {
                 Loader loader;
@@ -416,6 +413,11 @@ namespace FenteVo.Printer.MainWindow
                     BufferGeometry geometry = e.Result as BufferGeometry;
                     if (geometry != null)
                     {
+                        if (newPlate)
+                        {
+                            plateFile = file;
+                        }
+                        DropSlicedGcode();
                         ModelViewer.ModelInitialize(geometry);
                         RecentFiles.Add(file);
                         RefreshRecentMenu();

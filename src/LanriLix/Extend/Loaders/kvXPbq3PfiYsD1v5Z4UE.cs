@@ -849,6 +849,11 @@ namespace LanriLix.Extend.Loaders  //代表加载器空间-Extend Loader
                     //处理Ascii Stl model, 为了不占用过多的内存，进程读取一定长度的文件，然后剩余的部分前移,继续读取
                     ParseAsciiStl(filename, e);
                 }
+                if (positions == null || positions.Length == 0)
+                {
+                    // Neither form found a triangle, e.g. a text file or a cut-short binary file.
+                    throw new Exception("No triangles in the file.");
+                }
 
                 BufferGeometry geo = new BufferGeometry();
                 if (indices != null) geo.AddAttribute("index", new BufferAttribute<uint>(indices, 1));
