@@ -36,6 +36,10 @@ namespace FenteVo.Printer.MainWindow
         private Vector3 gizmoStartPosition;
         private Euler gizmoStartRotation;
         private Vector3 gizmoStartScale;
+        /// <summary>
+        /// Set when a release has laid a model on a face; that release's move is recorded with it.
+        /// </summary>
+        private bool placedByFace;
 
         public int ModelViewWidth
         {
@@ -124,16 +128,18 @@ namespace FenteVo.Printer.MainWindow
             // A plain drag on the plate; a gizmo drag is recorded at the gizmo's mouse up instead.
             ModelViewer.ModelMoveMouseUpAction += (obj, initPosition) =>
             {
-                if (gizmoTarget == null && obj != null && initPosition != null)
+                if (gizmoTarget == null && !placedByFace && obj != null && initPosition != null)
                 {
                     commandManager.TranslateObjectCommand(obj, initPosition, obj.Position);
                     UpdateTransformPanels();
                 }
+                placedByFace = false;
             };
             this.KeyPreview = true;
             this.KeyDown += TransformKeyDown;
             ModelViewer.AfterModelPositionByFaceAction += (obj, initPosition, initRotation) =>
             {
+                placedByFace = true;
                 commandManager.BeginGroup();
                 commandManager.TranslateObjectCommand(obj, initPosition, obj.Position);
                 commandManager.RotateObjectCommand(obj, initRotation, obj.Rotation);
