@@ -60,7 +60,8 @@ namespace FenteVo.Printer.MainWindow
                 return;
             }
 
-            string workDir = Application.StartupPath;
+            // The exe folder, as SQLiteConnect and CommonSetting find theirs (also under a test host).
+            string workDir = AppDomain.CurrentDomain.BaseDirectory;
             try
             {
                 Directory.CreateDirectory(Path.Combine(workDir, "WorkSpace"));
