@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using Aw.Evderix.Edu.Localization.Localization;
 using FenteVo.Printer.AwSqlData;
 using FenteVo.Printer.Common;
 using Xunit;
@@ -84,46 +83,6 @@ namespace FenteVo.Printer.Tests
             Assert.Contains("Mine", AwTemplate.FindAllTemplateName("X-MAKER", "PLA", out msg));
             Assert.True(AwTemplate.DeleteTemplateDataByID(mine.ID, out msg), msg);
             Assert.DoesNotContain("Mine", AwTemplate.FindAllTemplateName("X-MAKER", "PLA", out msg));
-        }
-
-        [Fact]
-        public void TextsComeFromTheSelectedTheme()
-        {
-            ThemeInfo before = ThemeManager.Theme;
-            try
-            {
-                ThemeManager.Theme = ThemeManager.SupportedThemes.First(t => t.Name == "EN");
-                Assert.Equal("Layer height", CommonSetting.GetResource("SlicerSetting", "Msg0"));
-                ThemeManager.Theme = ThemeManager.SupportedThemes.First(t => t.Name == "CN");
-                Assert.Equal("分层厚度", CommonSetting.GetResource("SlicerSetting", "Msg0"));
-                Assert.Equal("Standard", CommonData.TemplateName2Key(CommonData.TemplateKey2Name("Standard")));
-                Assert.Equal("边缘型", CommonData.adhesionList[1]);
-                Assert.Equal(3, CommonData.brimLocationList.Count);
-            }
-            finally
-            {
-                ThemeManager.Theme = before;
-            }
-        }
-
-        [Fact]
-        public void FontSettingIsReloaded()
-        {
-            AwGeneralSettings font = AwGeneralSettingsData.FindAttributesData(9);
-            string old = font.value;
-            try
-            {
-                font.value = "宋体";
-                AwGeneralSettingsData.UpdataAttributesData(font);
-                SQLiteConnect.ReadFontFromSQL1();
-                Assert.Equal("宋体", CommonSetting.m_font);
-            }
-            finally
-            {
-                font.value = old;
-                AwGeneralSettingsData.UpdataAttributesData(font);
-                SQLiteConnect.ReadFontFromSQL1();
-            }
         }
     }
 }

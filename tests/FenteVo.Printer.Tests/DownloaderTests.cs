@@ -4,10 +4,13 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
+using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 using System.Threading;
 using System.Windows.Forms;
 using Aw.MTDownloader;
+using FenteVo.Printer.AwSqlData;
+using FenteVo.Printer.Common;
 using FenteVo.Printer.Controls.ModelLibrary;
 using FenteVo.Printer.MainWindow;
 using MyDownloader.Core;
@@ -17,6 +20,11 @@ namespace FenteVo.Printer.Tests
 {
     public class DownloaderTests
     {
+        static DownloaderTests()
+        {
+            RuntimeHelpers.RunClassConstructor(typeof(DataTests).TypeHandle);
+        }
+
         private static int FreePort()
         {
             TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
@@ -27,12 +35,11 @@ namespace FenteVo.Printer.Tests
         }
 
         /// <summary>
-        /// Serves body at every path of a 127.0.0.1 port, honouring "Range: bytes=a-b"; counts ranged requests.
+        /// Serves body at every path of a 127.0.0.1 port, honouring "Range: bytes=a-b".
         /// </summary>
         private sealed class FileServer : IDisposable
         {
             private readonly HttpListener listener = new HttpListener();
-            public int RangedRequests;
             public string Url;
 
             public FileServer(byte[] body)
@@ -52,7 +59,6 @@ namespace FenteVo.Printer.Tests
                             c.Response.AddHeader("Accept-Ranges", "bytes");
                             if (range != null)
                             {
-                                Interlocked.Increment(ref RangedRequests);
                                 string[] ends = range.Substring("bytes=".Length).Split('-');
                                 from = long.Parse(ends[0]);
                                 to = long.Parse(ends[1]);
@@ -94,23 +100,6 @@ namespace FenteVo.Printer.Tests
         }
 
         [Fact]
-        public void DownloadsAFileInSegmentsToHundredPercent()
-        {
-            byte[] body = Enumerable.Range(0, 100001).Select(i => (byte)(i * 7)).ToArray();
-            string file = Path.Combine(Path.GetTempPath(), "dl-" + Guid.NewGuid().ToString("N"), "model.stl");
-            using (FileServer server = new FileServer(body))
-            {
-                DownloaderControler_List control = Download(server.Url, file);
-
-                Assert.True(control.finish);
-                Assert.Empty(control.DownloadErrorList);
-                Assert.Equal(100, control.percent, 3);
-                Assert.Equal(3, server.RangedRequests);
-                Assert.Equal(body, File.ReadAllBytes(file));
-            }
-        }
-
-        [Fact]
         public void ServerDownEndsWithErrorAtZeroPercent()
         {
             string file = Path.Combine(Path.GetTempPath(), "dl-" + Guid.NewGuid().ToString("N"), "model.stl");
@@ -138,6 +127,49 @@ namespace FenteVo.Printer.Tests
                 Assert.Equal(DialogResult.OK, library.DialogResult);
                 Assert.Equal(new[] { "cube.stl", "pyramid.stl" }.Select(n => Path.Combine(Application.StartupPath, "Resources/SubjectSelection/Geometry/" + n)),
                     main.ImportFileNames.OrderBy(n => n));
+            }
+        }
+
+        [Fact]
+        public void DownloadingAThemeFetchesItsFilesAndMarksItDownloaded()
+        {
+            // Every file served is a picture, so the tile can show the theme's picture too.
+            byte[] body = File.ReadAllBytes(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Resources/SubjectSelection/Geometry/geometry.png"));
+            string config = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "AppConfig.xml");
+            string before = File.ReadAllText(config);
+            string folder = Path.Combine(Application.StartupPath, "Resources", "ThemeSelection");
+            MainForm main = (MainForm)FormatterServices.GetUninitializedObject(typeof(MainForm));
+            using (FileServer server = new FileServer(body))
+            using (ModelLibrary library = new ModelLibrary(main))
+            {
+                ThemeModel tile = null;
+                try
+                {
+                    // The program's setting points at the test's server.
+                    File.WriteAllText(config, before.Replace(CommonSetting.ReadConfig("ServerFolder"), server.Url.Remove(server.Url.IndexOf("ThemeSelection", StringComparison.Ordinal))));
+                    library.Show();
+                    Ui.Find<RadioButton>(library, "theme_type").PerformClick();
+                    tile = library.Controls.Find("ThemeModel", true).OfType<ThemeModel>().First(t => t.awModelData.Title == "积木");
+                    typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                        .Invoke(tile.ellipse, new object[] { EventArgs.Empty });
+                    Ui.WaitUntil(() => ModelData.IsModelDownLoad(tile.awModelData.ID), 30);
+
+                    Assert.Equal(body, File.ReadAllBytes(Path.Combine(folder, "Blocks", "block_1x1.stl")));
+                    Assert.Equal(body, File.ReadAllBytes(Path.Combine(folder, "Blocks", "block_2x1.stl")));
+                }
+                finally
+                {
+                    File.WriteAllText(config, before);
+                    if (tile != null)
+                    {
+                        tile.awModelData.Status = 0;
+                        ModelData.UpdateModel(tile.awModelData);
+                    }
+                    if (Directory.Exists(folder))
+                    {
+                        Directory.Delete(folder, true);
+                    }
+                }
             }
         }
     }

@@ -126,7 +126,7 @@ namespace FenteVo.Printer.Tests
             return file;
         }
 
-        private static PrinterInfo Connect(string address, out object failure)
+        internal static PrinterInfo Connect(string address, out object failure)
         {
             PrinterInfo info = null;
             object failed = null;

@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Runtime.CompilerServices;
+using System.Runtime.Serialization;
 using System.Windows.Forms;
 using Aw.Evderix.Edu.Localization.Localization;
 using FenteVo.GUI;
@@ -11,6 +13,7 @@ using FenteVo.Printer.Controls;
 using FenteVo.Printer.Controls.NewDesign;
 using FenteVo.Printer.MainWindow;
 using Xunit;
+using static FenteVo.Printer.Tests.Ui;
 
 namespace FenteVo.Printer.Tests
 {
@@ -25,56 +28,6 @@ namespace FenteVo.Printer.Tests
             // One database for the run: DataTests opens it, and opening it here first keeps it from
             // being swapped during a test.
             RuntimeHelpers.RunClassConstructor(typeof(DataTests).TypeHandle);
-        }
-
-        private static T Find<T>(Control parent, string name) where T : Control
-        {
-            return (T)parent.Controls.Find(name, true)[0];
-        }
-
-        /// <summary>
-        /// Runs body while modal windows are answered: a message box is closed (its text kept), a
-        /// name input gets the next of names and is confirmed.
-        /// </summary>
-        private static List<string> Answering(Action body, params string[] names)
-        {
-            List<string> messages = new List<string>();
-            Queue<string> pending = new Queue<string>(names);
-            Timer timer = new Timer { Interval = 50 };
-            timer.Tick += (s, e) =>
-            {
-                // One answer per tick, message boxes first, so each runs in its own turn.
-                List<Form> open = Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.Tag == null).ToList();
-                Form box = open.FirstOrDefault(f => f is MessageBoxEx);
-                Form input = open.FirstOrDefault(f => f is NameInput);
-                if (box != null)
-                {
-                    box.Tag = "answered";
-                    messages.Add(Find<Label>(box, "messageLabel").Text);
-                    box.BeginInvoke((Action)box.Close);
-                }
-                else if (input != null && pending.Count > 0)
-                {
-                    // Busy until its confirm click (and any message it raises) is over.
-                    input.Tag = "busy";
-                    Find<TextBoxControl>(input, "newName").Text = pending.Dequeue();
-                    input.BeginInvoke((Action)(() =>
-                    {
-                        Find<Button>(input, "confirm_button").PerformClick();
-                        input.Tag = null;
-                    }));
-                }
-            };
-            timer.Start();
-            try
-            {
-                body();
-            }
-            finally
-            {
-                timer.Dispose();
-            }
-            return messages;
         }
 
         [Fact]
@@ -190,6 +143,26 @@ namespace FenteVo.Printer.Tests
         }
 
         [Fact]
+        public void ADeletedProfileInUseFallsBackToTheFirstOfThePrinterAndFilament()
+        {
+            string msg;
+            AwTemplateData before = CommonData.templateData;
+            try
+            {
+                AwSettings.UpdataSettingsData(new AwSettingsData { ItemName = "TemplateName", ItemValue = "Deleted", IsUsed = true }, out msg);
+                CommonData.templateData = null;
+                MainForm main = (MainForm)FormatterServices.GetUninitializedObject(typeof(MainForm));
+                Assert.True((bool)typeof(MainForm).GetMethod("LoadCurrentSettings", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(main, null));
+                Assert.Equal(CommonData.TemplateName2Key(CommonData.templateList[0]), CommonData.templateData.TemplateName);
+            }
+            finally
+            {
+                CommonData.templateData = before;
+                AwSettings.UpdataSettingsData(new AwSettingsData { ItemName = "TemplateName", ItemValue = before.TemplateName, IsUsed = true }, out msg);
+            }
+        }
+
+        [Fact]
         public void DetailSettingChecksTabOnLeavingAndSavesProfile()
         {
             string msg;
@@ -294,11 +267,14 @@ namespace FenteVo.Printer.Tests
                 ToolStripMenuItem language = menu.Items.OfType<ToolStripMenuItem>().SelectMany(m => m.DropDownItems.OfType<ToolStripMenuItem>()).First(i => i.Name == "ts_language");
                 Assert.Equal(ThemeManager.SupportedThemes.Select(t => t.Name), language.DropDownItems.Cast<ToolStripItem>().Select(i => i.Text));
                 ThemeInfo other = ThemeManager.SupportedThemes.First(t => t != before);
+                string adhesion = CommonData.adhesionList[1];
                 try
                 {
                     language.DropDownItems.Cast<ToolStripItem>().First(i => i.Text == other.Name).PerformClick();
                     Assert.Same(other, ThemeManager.Theme);
                     Assert.Equal(other.Name == "EN" ? "Layer height" : "分层厚度", CommonSetting.GetResource("SlicerSetting", "Msg0"));
+                    // The lists of the profile settings follow the language too.
+                    Assert.NotEqual(adhesion, CommonData.adhesionList[1]);
                 }
                 finally
                 {

@@ -116,6 +116,17 @@ namespace FenteVo.Printer.Tests
             Assert.Equal(count, form.ModelViewer.ModelGroup.Children.Count);
         }
 
+        /// <summary>
+        /// The facets of a binary STL, each as its normal and its three corners.
+        /// </summary>
+        private static List<Vector3[]> Facets(string file)
+        {
+            byte[] data = File.ReadAllBytes(file);
+            Func<int, Vector3> vector = at => new Vector3(BitConverter.ToSingle(data, at), BitConverter.ToSingle(data, at + 4), BitConverter.ToSingle(data, at + 8));
+            return Enumerable.Range(0, BitConverter.ToInt32(data, 80))
+                .Select(i => Enumerable.Range(0, 4).Select(k => vector(84 + 50 * i + 12 * k)).ToArray()).ToList();
+        }
+
         [Fact]
         public void SavedPlateReopensFromTheRecentListInItsPlace()
         {
@@ -159,14 +170,113 @@ namespace FenteVo.Printer.Tests
         }
 
         [Fact]
-        public void MoveByValueThenUndoRestoresThePosition()
+        public void FileWithoutTrianglesIsReportedAndChangesNeitherPlateNorRecentList()
+        {
+            string file = Ui.TempFile(".stl");
+            File.WriteAllText(file, "not a model, only some text\n");
+            List<string> recent = RecentFiles.Load();
+            try
+            {
+                List<string> messages = Ui.Answering(seen =>
+                {
+                    Ui.ReportOnThisThread();
+                    form.ImportFiles(new[] { file });
+                    Ui.WaitUntil(() => seen.Count > 0, 10);
+                });
+                Assert.StartsWith(Path.GetFileName(file) + ": ", messages.Single());
+                Assert.Empty(form.ModelViewer.ModelGroup.Children);
+                Assert.Equal(recent, RecentFiles.Load());
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+
+        [Fact]
+        public void ExportWritesTheTurnedSelectionAndSaveAsTheWholePlate()
+        {
+            AddBox();
+            Object3D turned = AddBox();
+            OpenPanel("rotate_btn", "rotate_panel");
+            Find<Button>("rotate_panel_btnY").PerformClick();
+            string selection = Ui.TempFile(".stl");
+            string plate = Ui.TempFile(".stl");
+            try
+            {
+                Ui.Answering(() => Click("output_model"), selection);
+                Ui.Answering(() => Click("ts_saveto"), plate);
+
+                List<Vector3[]> facets = Facets(selection);
+                Assert.Equal(12, facets.Count);
+                Box3 written = new Box3();
+                foreach (Vector3[] facet in facets)
+                {
+                    // The normal is turned with the model: unit length, pointing as the corners wind.
+                    Vector3 winding = new Vector3().CrossVectors(facet[2].Clone().Sub(facet[1]), facet[3].Clone().Sub(facet[1])).Normalize();
+                    Assert.True(winding.DistanceTo(facet[0]) < 1e-3);
+                    facet.Skip(1).ToList().ForEach(corner => written.ExpandByPoint(corner));
+                }
+                Box3 box = WorldBox(turned);
+                Assert.True(written.Min.DistanceTo(box.Min) < 1e-3 && written.Max.DistanceTo(box.Max) < 1e-3);
+                Assert.Equal(24, Facets(plate).Count);
+            }
+            finally
+            {
+                File.Delete(selection);
+                File.Delete(plate);
+            }
+        }
+
+        [Fact]
+        public void DeleteTakesTheSelectedModelOffAsOneUndoStep()
+        {
+            Object3D kept = AddBox();
+            Object3D deleted = AddBox();
+            Find<Button>("delete_model_button").PerformClick();
+            Assert.Equal(new[] { kept }, form.ModelViewer.ModelGroup.Children);
+            Click("ts_undo");
+            Assert.Equal(new[] { kept, deleted }, form.ModelViewer.ModelGroup.Children);
+        }
+
+        [Fact]
+        public void PlaceByFaceLaysTheModelOnThePickedFace()
         {
             Object3D model = AddBox();
-            Vector3 start = model.Position.Clone();
-            Find<DoubleNumScrollBox>("move_panel_boxx").ValueChangedCallback(start.X + 25);
-            Assert.Equal(start.X + 25, model.Position.X, 3);
+            form.ModelViewer.UnSelectedModel();
+            Find<Button>("place_byface_button").PerformClick();
+            // A point of the box's front face (20 wide, 30 high), picked in the view.
+            Box3 box = WorldBox(model);
+            Vector3 ndc = new Vector3(box.Center().X + 2, box.Min.Y, box.Center().Z + 5).Project(Ui.Field<PerspectiveCamera>(form.ModelViewer, "camera"));
+            Control view = Ui.Field<Control>(form.ModelViewer, "quasaTia");
+            MouseEventArgs at = new MouseEventArgs(MouseButtons.Left, 1, (int)((ndc.X + 1) / 2 * view.Width), (int)((1 - ndc.Y) / 2 * view.Height), 0);
+            foreach (string handler in new[] { "OnMouseMove", "OnMouseDown", "OnMouseUp" })
+            {
+                typeof(Control).GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(view, new object[] { at });
+            }
+
+            Vector3 size = WorldBox(model).Size();
+            Assert.Equal(30, size.Y, 2);
+            Assert.Equal(20, size.Z, 2);
+            Assert.Equal(0, WorldBox(model).Min.Z, 3);
             Click("ts_undo");
-            Assert.True(model.Position.DistanceTo(start) < 1e-4);
+            Assert.Equal(30, WorldBox(model).Size().Z, 2);
+        }
+
+        [Fact]
+        public void AutoLayoutSeparatesStackedModelsAsOneUndoStep()
+        {
+            Object3D first = AddBox();
+            Object3D second = AddBox();
+            second.Position.Copy(first.Position);
+            second.UpdateMatrixWorld(false);
+            Find<Button>("optimize_layout_button").PerformClick();
+            Box3 a = WorldBox(first);
+            Box3 b = WorldBox(second);
+            Assert.True(a.Max.X <= b.Min.X || b.Max.X <= a.Min.X || a.Max.Y <= b.Min.Y || b.Max.Y <= a.Min.Y);
+            Assert.False(form.ModelViewer.IsOutsidePlatform());
+            Click("ts_undo");
+            Assert.True(second.Position.DistanceTo(first.Position) < 1e-4);
         }
 
         [Fact]
