@@ -149,9 +149,9 @@ namespace Aw.MTDownloader
             }            
             foreach (Downloader item in InexistenceDownloadList)
             {
-                // The job leaves the manager but is still tracked in DownloadList.
+                // The job leaves the manager and is recorded in DownloadErrorList.
                 DownloadManager.Instance.RemoveDownload(item);
-                DownloadList.Add(item);                
+                DownloadErrorList.Add(item);                
             }
             IntelligentStartDownload();
         }
