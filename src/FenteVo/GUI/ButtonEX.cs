@@ -460,7 +460,7 @@ namespace FenteVo.GUI
             Rectangle rect = this.ClientRectangle;
             // A disabled button skips the gradient, the normal images and the triangle. It draws
             // the solid shape, the disable image and the text in DisableFontColor.
-            if(Disable)
+            if(Disable || !Enabled)
             {
                 Draw(rect, g, false, backcolor);
                 DrawText(rect, g, DisableFontColor);
@@ -533,8 +533,7 @@ namespace FenteVo.GUI
         #region 鼠标事件加入方式响应
         /// <summary>
         /// Enabled changes made through the Disable property also land here. Up is used while
-        /// disabled, but OnPaint returns through the Disable branch anyway when the change came
-        /// from Disable.
+        /// disabled, but OnPaint draws a disabled button through its disabled branch anyway.
         /// </summary>
         protected override void OnEnabledChanged(EventArgs e)
         {
@@ -568,7 +567,7 @@ namespace FenteVo.GUI
 
             // The disabled look always uses HoverBorderColor for the border and DisableImage for
             // the picture, whatever paintModel is.
-            if(Disable)
+            if(Disable || !Enabled)
             {
                 g.FillPath(new SolidBrush(colorback), path_1);
                 g.DrawPath(new Pen(HoverBorderColor, 1), path_1);
@@ -872,7 +871,7 @@ namespace FenteVo.GUI
                     //　绘制图形边线
                     g.DrawPath(new Pen(FlatAppearance.BorderColor, 1), path_1);
                     //重绘悬浮背景带文字按钮
-                    if (IsHoverImage)
+                    if (IsHoverImage && HoverBackImage != null)
                     {
                         if (TextImageBothMiddle)
                         {
@@ -883,9 +882,8 @@ namespace FenteVo.GUI
                         }
                         else
                         {
-                            // The destination width comes from Image, not HoverBackImage, so Image
-                            // must be set in this branch.
-                            g.DrawImage(HoverBackImage, new Rectangle(this.Width / 2 - HoverBackImage.Width / 2, this.Height / 2 - HoverBackImage.Height / 2, this.Image.Width, HoverBackImage.Height));
+                            // The destination size comes from HoverBackImage.
+                            g.DrawImage(HoverBackImage, new Rectangle(this.Width / 2 - HoverBackImage.Width / 2, this.Height / 2 - HoverBackImage.Height / 2, HoverBackImage.Width, HoverBackImage.Height));
                         }
                     }
                     break;
