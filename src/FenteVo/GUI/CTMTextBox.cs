@@ -232,14 +232,14 @@ namespace FenteVo.GUI
             // This draws straight onto the window handle, outside OnPaint. A disabled control is
             // forced to Disabled here as well, so the disabled look holds even if a handler set
             // another state after OnEnabledChanged.
-            Graphics g = Graphics.FromHwnd(Handle);
+            using (Graphics g = Graphics.FromHwnd(Handle))
+            {
             g.SmoothingMode = SmoothingMode.HighSpeed;
             g.InterpolationMode = InterpolationMode.HighQualityBicubic;
             if (!Enabled)
             {
                 _state = ControlState.Disabled;
             }
-            TabIndex = 0;
             switch (_state)
             {
                 case ControlState.Normal:
@@ -278,6 +278,7 @@ namespace FenteVo.GUI
                     {
                         return;
                     }
+            }
             }
         }
 
