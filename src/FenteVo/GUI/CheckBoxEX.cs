@@ -25,6 +25,8 @@ namespace FenteVo.GUI
         /// </summary>
         private System.ComponentModel.IContainer components = null;
 
+        private ToolTip helptext;
+
         public CheckBoxEX()
             : base()
         {
@@ -230,8 +232,8 @@ namespace FenteVo.GUI
 
         #region 事件
         /// <summary>
-        /// Hover is the only event that repaints before any click. A new ToolTip is created on each
-        /// hover event and given the current ToolTip text.
+        /// Hover is the only event that repaints before any click. One ToolTip is created on the
+        /// first hover event and given the current ToolTip text on each hover.
         /// </summary>
         protected override void OnMouseHover(EventArgs e)//浮动
         {
@@ -239,7 +241,8 @@ namespace FenteVo.GUI
             this.status = MouseStatus.Hover;
             this.Refresh();
 
-            ToolTip helptext = new ToolTip();
+            if (helptext == null)
+                helptext = new ToolTip(this.components);
             helptext.SetToolTip(this, ToolTip);
             helptext.Active = true;
         }
@@ -692,11 +695,12 @@ namespace FenteVo.GUI
             else
             {
                 // In the full rounded rectangle, GraphicsPath joins each arc to the next with a
-                // straight segment. The figure is left open, but FillPath closes it implicitly.
+                // straight segment. The figure is then closed so DrawPath also draws the left edge.
                 gp.AddArc(x, y, radius, radius, 180, 90);
                 gp.AddArc(width - radius, y, radius, radius, 270, 90);
                 gp.AddArc(width - radius, height - radius, radius, radius, 0, 90);
                 gp.AddArc(x, height - radius, radius, radius, 90, 90);
+                gp.CloseAllFigures();
             }
             return gp;
         }
