@@ -93,7 +93,7 @@ namespace FenteVo.GUI
             Graphics g = e.Graphics;
             g.InterpolationMode = InterpolationMode.HighQualityBilinear;
             g.SmoothingMode = SmoothingMode.HighQuality;
-            Rectangle rect = e.ClipRectangle;
+            Rectangle rect = this.ClientRectangle;
             //绘制边框
             ControlPaint.DrawBorder(g, rect, BorderColor, ButtonBorderStyle.Solid);
             //绘制总体
