@@ -243,6 +243,7 @@ namespace FenteVo.GUI
 			{
 				// With no border, the path is built but nothing is drawn.
 				GraphicsPath gp = DrawRoundRect(ClientRectangle.X, ClientRectangle.Y, ClientRectangle.Width - 1, ClientRectangle.Height - 1, Radius);
+				graphics.Dispose();
 				return;
 			}
 			if (!Enabled)
@@ -251,10 +252,12 @@ namespace FenteVo.GUI
 				// A disabled control always uses this fixed border colour, not BorderColor or
 				// DisEnabledColor.
 				graphics.DrawPath(new Pen(Color.FromArgb(209, 193, 177), BorderWidth), gp2);
+				graphics.Dispose();
 				return;
 			}
 			GraphicsPath gp3 = DrawRoundRect(r.X, r.Y, r.Width, r.Height, Radius);
 			DrawBorder(graphics, gp3);
+			graphics.Dispose();
 		}
 
 		private void DrawBorder(Graphics g, GraphicsPath gp)
@@ -505,6 +508,11 @@ namespace FenteVo.GUI
 		public GraphicsPath DrawRoundRect(int x, int y, int width, int height, int radius)
 		{
 			GraphicsPath graphicsPath = new GraphicsPath();
+			if (radius <= 0)
+			{
+				graphicsPath.AddRectangle(new Rectangle(x, y, width - x, height - y));
+				return graphicsPath;
+			}
 			if (IsComboBoxText)
 			{
 				// The combo-box variant rounds only the left corners so the right edge can meet an
@@ -544,10 +552,14 @@ namespace FenteVo.GUI
 			{
 				Rectangle lParam = default(Rectangle);
 				SendMessage(base.Handle, 178, IntPtr.Zero, ref lParam);
-				SizeF sizeF = CreateGraphics().MeasureString(Text, Font);
-				if (sizeF.Height == 0f)
+				SizeF sizeF;
+				using (Graphics g = CreateGraphics())
 				{
-					sizeF.Height = CreateGraphics().MeasureString("1", Font).Height;
+					sizeF = g.MeasureString(Text, Font);
+					if (sizeF.Height == 0f)
+					{
+						sizeF.Height = g.MeasureString("1", Font).Height;
+					}
 				}
 				// Example: Height 30 and a line height of 16 give Y = 7 plus TextMargin.Top.
 				lParam.Y = (int)(Height - sizeF.Height) / 2 + TextMargin.Top;
