@@ -1347,10 +1347,9 @@ namespace FenteVo.GUI
         private float GetValueLength()
 		{
 			float vl = this._maxValue - _minValue;
-			// When Maximum equals Minimum the divisor is zero, so the ratio becomes NaN (or
-			// infinity) and the slider position is not a number; nothing here guards against an
-			// empty range.
-			float value = (this._currValue - this._minValue) / vl;
+			// When Maximum equals Minimum the range is empty, so the ratio is taken as zero and
+			// the knob sits at the start of the track.
+			float value = vl == 0 ? 0 : (this._currValue - this._minValue) / vl;
 
 			float length = 1;
 			switch (this.orientation)
@@ -1497,9 +1496,9 @@ namespace FenteVo.GUI
         {
             float vl = this._maxValue - _minValue;
             int value1 = curvalue;
-            // Same zero-width-range hazard as the current-value overload: Maximum equal to Minimum
-            // divides by zero.
-            float value = (value1 - this._minValue) / vl;
+            // As in the current-value overload, an empty range (Maximum equal to Minimum) gives a
+            // ratio of zero.
+            float value = vl == 0 ? 0 : (value1 - this._minValue) / vl;
 
             float length = 1;
             switch (this.orientation)
