@@ -65,9 +65,13 @@ namespace FenteVo.Printer.AwSqlData
         public static string FindTitleValueData(string title)
         {
             // FindAttributesData returns null only for a null title or a failed read, and then
-            // this line throws NullReferenceException. An unknown title gives an object with
+            // the result is null. An unknown title gives an object with
             // default fields, so the result is null.
             AwMiscellaneous aw = FindAttributesData(title);
+            if (aw == null)
+            {
+                return null;
+            }
             return aw.titleValue;
         }
         /// <summary>
@@ -100,8 +104,8 @@ namespace FenteVo.Printer.AwSqlData
             }
             catch
             {
-                // Any database or conversion error becomes null, which FindTitleValueData does not
-                // check for.
+                // Any database or conversion error becomes null, which FindTitleValueData passes
+                // on as a null result.
                 return null;
             }
         }
