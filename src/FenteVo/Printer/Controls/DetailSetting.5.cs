@@ -143,9 +143,10 @@ namespace FenteVo.Printer.Controls
             {
                 // This is a built-in profile, so it is reloaded by its own name with the flag set
                 // to true. The result is shown in place and the dialog stays open.
-                localTemplateData = AwTemplate.FindTemplateDataByName(localTemplateData.PrinterName, localTemplateData.TemplateName, localFilamentData1.Name, true, out str);
-                if (localTemplateData != null)
+                var restoredTemplate = AwTemplate.FindTemplateDataByName(localTemplateData.PrinterName, localTemplateData.TemplateName, localFilamentData1.Name, true, out str);
+                if (restoredTemplate != null)
                 {
+                    localTemplateData = restoredTemplate;
                     // The freshly loaded data is marked as not the default before it is displayed.
                     localTemplateData.IsDefault = false;
                     ShowParameter(tabTemplate.SelectedIndex + 1);
