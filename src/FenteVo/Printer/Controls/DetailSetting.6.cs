@@ -697,7 +697,7 @@ namespace FenteVo.Printer.Controls
             this.WaitBedHeatup.Name = "WaitBedHeatup";
             this.WaitBedHeatup.Size = new System.Drawing.Size(88, 27);
             this.WaitBedHeatup.TabIndex = 53;
-            this.WaitBedHeatup.Text = "节能模式";
+            this.WaitBedHeatup.Text = "等待热床加热";
             this.WaitBedHeatup.UseVisualStyleBackColor = true;
             // 
             // tabPage3
@@ -943,7 +943,7 @@ namespace FenteVo.Printer.Controls
             this.coolBoxFanEnabled.Name = "coolBoxFanEnabled";
             this.coolBoxFanEnabled.Size = new System.Drawing.Size(112, 27);
             this.coolBoxFanEnabled.TabIndex = 62;
-            this.coolBoxFanEnabled.Text = "开启喷头风扇";
+            this.coolBoxFanEnabled.Text = "开启机箱风扇";
             this.coolBoxFanEnabled.UseVisualStyleBackColor = true;
             // 
             // groupCooling
