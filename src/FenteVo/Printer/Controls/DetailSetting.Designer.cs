@@ -8,12 +8,14 @@ namespace FenteVo.Printer.Controls
             if (box != null)
             {
                 string templateName = this.localTemplateData.TemplateName;
+                var previousTemplateData = this.localTemplateData;
                 if (this.localTemplateData.TemplateName != FenteVo.Printer.Common.CommonData.TemplateName2Key(box.SelectedItem.ToString()))
                 {
                     string errorMsg = null;
                     this.localTemplateData = FenteVo.Printer.AwSqlData.AwTemplate.FindTemplateDataByName(this.localTemplateData.PrinterName, FenteVo.Printer.Common.CommonData.TemplateName2Key(box.SelectedItem.ToString()), this.localFilamentData1.Name, false, out errorMsg);
                     if (this.localTemplateData == null)
                     {
+                        this.localTemplateData = previousTemplateData;
                         box.SelectedItem = templateName;
                         MessageBoxEx.ShowMessage(errorMsg);
                         return;
