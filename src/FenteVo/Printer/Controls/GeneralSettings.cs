@@ -339,13 +339,13 @@ namespace FenteVo.Printer.Controls
 
             //固件更新提示
             AwGeneralSettings _firmwareUpdateTips = AwGeneralSettingsData.FindAttributesData(25);
-            this.checkBox8.Checked = (_firmwareUpdateTips.value == 1.ToString()) ? true : false;
-            this.checkBox8.Tag = _firmwareUpdateTips.title;
+            this.checkBox9.Checked = (_firmwareUpdateTips.value == 1.ToString()) ? true : false;
+            this.checkBox9.Tag = _firmwareUpdateTips.title;
 
             //pango更新提示
             AwGeneralSettings _pangoUpdateTips = AwGeneralSettingsData.FindAttributesData(26);
-            this.checkBox9.Checked = (_pangoUpdateTips.value == 1.ToString()) ? true : false;
-            this.checkBox9.Tag = _pangoUpdateTips.title;
+            this.checkBox8.Checked = (_pangoUpdateTips.value == 1.ToString()) ? true : false;
+            this.checkBox8.Tag = _pangoUpdateTips.title;
 
 
         }
