@@ -76,6 +76,7 @@ namespace FenteVo.Printer.Controls
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.BackColor = System.Drawing.Color.Transparent;
+            this.Controls.Add(this.layerMode);
             this.Controls.Add(this.layerTracker);
             this.Controls.Add(this.layerIndex);
             this.Name = "LayerViewPanel";
