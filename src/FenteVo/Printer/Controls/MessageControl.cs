@@ -20,8 +20,8 @@ namespace FenteVo.Printer.Controls
         private void draw_Paint_Event(object sender, PaintEventArgs e)
         {
 
-            // Runs on every paint, so the fill and the clipping region follow the current size and
-            // BackColor.
+            // Runs on every paint, so the fill follows the current size and BackColor; the clipping
+            // region is set again only when the size has changed.
             this.SetWindowRegion(e.Graphics);
         }
         public void SetWindowRegion(Graphics g)
@@ -34,9 +34,14 @@ namespace FenteVo.Printer.Controls
             // The path is filled with BackColor before the region is set, so the translucent
             // colour from SetMessage is drawn inside the rounded shape.
             g.FillPath(new SolidBrush(BackColor), FormPath);
-            this.Region = new Region(FormPath);
+            if (this.Region == null || regionSize != Size)
+            {
+                this.Region = new Region(FormPath);
+                regionSize = Size;
+            }
 
         }
+        private Size regionSize;
         private GraphicsPath GetRoundedRectPath(Rectangle rect, int radius)
         {
             // The arc square is 72 pixels, the full height of the 180 x 72 designer size, so each
