@@ -209,7 +209,7 @@ namespace FenteVo.Printer.Controls.ModelLibrary
 
             // Converts the controller's percent to a string and parses it back with the invariant
             // culture, then truncates it, so 57.8 shows as 57 on the ring.
-            themeSon.ellipse.Value = (int)double.Parse((downList.percent).ToString(), FenteVo.GUI.Commons.Common.InternationCI);
+            themeSon.ellipse.Value = (int)double.Parse(Convert.ToString(downList.percent, FenteVo.GUI.Commons.Common.InternationCI), FenteVo.GUI.Commons.Common.InternationCI);
 
             // On completion the ring is removed by clearing the image's child controls, Status 1
             // is saved so the next listing skips the ring, and the preview is reloaded.
