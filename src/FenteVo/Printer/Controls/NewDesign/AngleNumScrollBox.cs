@@ -125,10 +125,9 @@ namespace FenteVo.Printer.Controls.NewDesign
             {
                 var val = this.copy_number.Text;
 
-                if (IsSuffix)
+                if (IsSuffix && val.EndsWith(this.copy_number.SuffixStr, StringComparison.Ordinal))
                 {
-                    // Assumes the text ends with the suffix; its length is cut from the end
-                    // unconditionally.
+                    // When the text ends with the suffix, its length is cut from the end.
                     val = val.Remove(val.Length - this.copy_number.SuffixStr.Length, this.copy_number.SuffixStr.Length);
                 }
 
