@@ -127,6 +127,7 @@ namespace FenteVo.Printer.Controls
 
         private void xAdd_Click(object sender, EventArgs e)
         {
+            if (object3D == null) return;
             // Copies the old position before the axis is changed, because Position is modified in
             // place below.
             var oldPosition = object3D.Position.Clone();
@@ -137,6 +138,7 @@ namespace FenteVo.Printer.Controls
 
         private void yAdd_Click(object sender, EventArgs e)
         {
+            if (object3D == null) return;
 
             var oldPosition = object3D.Position.Clone();
             object3D.Position.Y = ExpressTransform(yPosition, 10f);
@@ -146,6 +148,7 @@ namespace FenteVo.Printer.Controls
 
         private void zAdd_Click(object sender, EventArgs e)
         {
+            if (object3D == null) return;
             var oldPosition = object3D.Position.Clone();
             object3D.Position.Z = ExpressTransform(zPosition, 10f);
             mainForm.commandManager.TranslateObjectCommand(object3D, oldPosition, object3D.Position);
@@ -154,6 +157,7 @@ namespace FenteVo.Printer.Controls
 
         private void xSub_Click(object sender, EventArgs e)
         {
+            if (object3D == null) return;
             var oldPosition = object3D.Position.Clone();
             object3D.Position.X = ExpressTransform(xPosition, -10f);
             mainForm.commandManager.TranslateObjectCommand(object3D, oldPosition, object3D.Position);
@@ -162,6 +166,7 @@ namespace FenteVo.Printer.Controls
 
         private void ySub_Click(object sender, EventArgs e)
         {
+            if (object3D == null) return;
             var oldPosition = object3D.Position.Clone();
             object3D.Position.Y = ExpressTransform(yPosition, -10f);
             mainForm.commandManager.TranslateObjectCommand(object3D, oldPosition, object3D.Position);
@@ -170,6 +175,7 @@ namespace FenteVo.Printer.Controls
 
         private void zSub_Click(object sender, EventArgs e)
         {
+            if (object3D == null) return;
             var oldPosition = object3D.Position.Clone();
             object3D.Position.Z = ExpressTransform(zPosition, -10f);
             mainForm.commandManager.TranslateObjectCommand(object3D, oldPosition, object3D.Position);
@@ -178,6 +184,7 @@ namespace FenteVo.Printer.Controls
 
         private void positionReset_Click(object sender, EventArgs e)
         {
+            if (object3D == null) return;
             // Keeps the pre-reset position so the whole reset can be undone as one translate
             // command.
             var oldPosition = object3D.Position.Clone();
@@ -196,6 +203,7 @@ namespace FenteVo.Printer.Controls
 
         private void xPosition_Leave(object sender, EventArgs e)
         {
+            if (object3D == null) return;
             var oldPosition = object3D.Position.Clone();
             // An interval of 0 only re-reads the typed text, so leaving the box commits what was
             // typed.
@@ -206,6 +214,7 @@ namespace FenteVo.Printer.Controls
 
         private void yPosition_Leave(object sender, EventArgs e)
         {
+            if (object3D == null) return;
             var oldPosition = object3D.Position.Clone();
             object3D.Position.Y = ExpressTransform(yPosition, 0);
             mainForm.commandManager.TranslateObjectCommand(object3D, oldPosition, object3D.Position);
@@ -214,6 +223,7 @@ namespace FenteVo.Printer.Controls
 
         private void zPosition_Leave(object sender, EventArgs e)
         {
+            if (object3D == null) return;
             var oldPosition = object3D.Position.Clone();
             object3D.Position.Z = ExpressTransform(zPosition, 0);
             mainForm.commandManager.TranslateObjectCommand(object3D, oldPosition, object3D.Position);
@@ -222,6 +232,7 @@ namespace FenteVo.Printer.Controls
 
         private void xPosition_KeyUp(object sender, KeyEventArgs e)
         {
+            if (object3D == null) return;
             // Enter commits without leaving the box. Leaving it later commits the same text again
             // as a second command.
             if (e.KeyCode == Keys.Enter)
@@ -235,6 +246,7 @@ namespace FenteVo.Printer.Controls
 
         private void yPosition_KeyUp(object sender, KeyEventArgs e)
         {
+            if (object3D == null) return;
             if (e.KeyCode == Keys.Enter)
             {
                 var oldPosition = object3D.Position.Clone();
@@ -246,6 +258,7 @@ namespace FenteVo.Printer.Controls
 
         private void zPosition_KeyUp(object sender, KeyEventArgs e)
         {
+            if (object3D == null) return;
             if (e.KeyCode == Keys.Enter)
             {
                 var oldPosition = object3D.Position.Clone();
