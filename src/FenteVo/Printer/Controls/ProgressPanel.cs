@@ -11,21 +11,20 @@ namespace FenteVo.Printer.Controls
         public BackgroundWorker RunningWorker { get; set; }
         public String ProgressText
         {
-            get { return progress_text.Text; }
-            set { progress_text.Text = value; }
+            get { return InvokeRequired ? (String)Invoke(new Func<String>(() => progress_text.Text)) : progress_text.Text; }
+            set { if (InvokeRequired) Invoke(new Action(() => progress_text.Text = value)); else progress_text.Text = value; }
         }
         public int ProgressValue
         {
-            get { return progressBar.Value; }
-            set { progressBar.Value = value; }
+            get { return InvokeRequired ? (int)Invoke(new Func<int>(() => progressBar.Value)) : progressBar.Value; }
+            set { if (InvokeRequired) Invoke(new Action(() => progressBar.Value = value)); else progressBar.Value = value; }
         }
 
         public ProgressPanel()
         {
             InitializeComponent();
-            // Static setting that turns off cross-thread checks for every control in the process,
-            // so worker threads can set ProgressText and ProgressValue directly.
-            CheckForIllegalCrossThreadCalls = false;
+            // ProgressText and ProgressValue marshal to the UI thread,
+            // so worker threads can set them directly.
         }
 
         public void CancelProcess()
