@@ -64,6 +64,11 @@ namespace FenteVo.Printer.Controls
                 angle = 0f;
             }
             angle += interval;
+            if (float.IsInfinity(angle))
+            {
+                angle = 0f;
+            }
+            angle = angle % 360f + 0f;
             // Both loops keep the angle strictly inside (-360, 360). For example, 300 + 90 = 390
             // becomes 30, -300 - 90 = -390 becomes -30, and exactly 360 or -360 becomes 0.
             while (angle >= 360f)
