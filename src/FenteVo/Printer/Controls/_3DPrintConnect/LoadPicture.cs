@@ -39,6 +39,8 @@ namespace FenteVo.Printer.Controls._3DPrintConnect
 		public LoadPicture()
 		{
             timer = new DispatcherTimer();
+			timer.Tick += timer_Tick;
+			timer.Interval = TimeSpan.FromSeconds(0.2);
 			count = -1;
 			images = new ArrayList();
 			bitmap = new Bitmap[8];
