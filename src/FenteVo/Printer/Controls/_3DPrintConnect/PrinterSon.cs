@@ -62,12 +62,12 @@ namespace FenteVo.Printer.Controls._3DPrintConnect
 
 
         /// <summary>
-        /// The fill starts one pixel below the repainted area. On a full repaint, the top pixel row
+        /// The fill starts one pixel below the top of the row. The top pixel row
         /// keeps BackColor and shows as a separator.
         /// </summary>
         private void control_Paint(object sender, PaintEventArgs e)
         {
-            Rectangle rectangle = e.ClipRectangle;
+            Rectangle rectangle = this.ClientRectangle;
             e.Graphics.FillRectangle(new SolidBrush(Color.FromArgb(201, 214, 224)), new Rectangle(rectangle.X, rectangle.Y + 1, rectangle.Width, rectangle.Height - 1));
         }
 
