@@ -71,6 +71,7 @@ namespace FenteVo.Printer.Controls._3DPrintConnect
                     graph.RotateTransform(45);
                 }
             }
+            graph.Dispose();
             return bmp;
         }
         #endregion
@@ -79,7 +80,11 @@ namespace FenteVo.Printer.Controls._3DPrintConnect
         {
             // Frames are stored in reverse, so bitmap[0] holds j=7, and stepping forward through
             // the array walks the shade pattern backwards.
-            for (int j = 0; j < 8; j++) bitmap[7 - j] = DrawCircle(j);
+            for (int j = 0; j < 8; j++)
+            {
+                if (bitmap[7 - j] != null) bitmap[7 - j].Dispose();
+                bitmap[7 - j] = DrawCircle(j);
+            }
         }
 
         #region Event
@@ -112,6 +117,8 @@ namespace FenteVo.Printer.Controls._3DPrintConnect
 
         public void set()
         {
+            pictureBox.Image = null;
+            foreach (Bitmap old in images) old.Dispose();
             images.Clear();
             for (int i = 0; i < 8; i++)
             {
@@ -158,6 +165,11 @@ namespace FenteVo.Printer.Controls._3DPrintConnect
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                timer.Stop();
+                timer.Tick -= timer_Tick;
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();
