@@ -108,7 +108,14 @@ namespace FenteVo.Printer.Controls._3DPrintConnect
         {
             Thread thread = new Thread(() =>
             {
-                UnZipFiles(ZipFile, TargetDirectory, Password, OverWrite, action);
+                try
+                {
+                    UnZipFiles(ZipFile, TargetDirectory, Password, OverWrite, action);
+                }
+                catch (Exception ex)
+                {
+                    MessageBoxEx.ShowMessage("提示", ex.Message, MessageType.Information);
+                }
             });
             thread.Start();
         }
