@@ -613,9 +613,8 @@ namespace LanriLix.Extend.Loaders
                                     string part = parts[index];
                                     if (part.Length > 1)
                                     {
-                                        // Dictionary.Add throws on a repeated letter in one line,
-                                        // which ends the whole load through the catch below.
-                                        values.Add(part[0], FenteVo.GUI.Commons.Common.ParseFloat(part.Substring(1)));
+                                        // A repeated letter in one line keeps the last value given.
+                                        values[part[0]] = FenteVo.GUI.Commons.Common.ParseFloat(part.Substring(1));
                                     }
                                 }
 
@@ -636,7 +635,7 @@ namespace LanriLix.Extend.Loaders
                                     {
                                         // A move extrudes when E grows; retractions and travel
                                         // count as travel.
-                                        next.extruding = delta(state.relative, state.E, next.E) > 0f;
+                                        next.extruding = delta(false, state.E, next.E) > 0f;
                                         if (!layerStart)
                                         {
                                             AddSegment(codeType, state, next, isVertexColor, isShowTravel);
@@ -679,9 +678,14 @@ namespace LanriLix.Extend.Loaders
                             }
                         }
                     }
-                    // The last layer has no layer marker after it, so it is added here.
-                    if (result.GcodeGroup != null && (modelLayer.vertexList.Count > 0 || supportLayer.vertexList.Count > 0 || fillLayer.vertexList.Count > 0 || travelLayer.vertexList.Count > 0))
+                    // The last layer has no layer marker after it, so it is added here; a file
+                    // without any layer marker becomes one layer.
+                    if (modelLayer.vertexList.Count > 0 || supportLayer.vertexList.Count > 0 || fillLayer.vertexList.Count > 0 || travelLayer.vertexList.Count > 0)
                     {
+                        if (result.GcodeGroup == null)
+                        {
+                            result.GcodeGroup = new Group();
+                        }
                         Group layerGroup = new Group();
                         AddLayerMesh(layerGroup, modelLayer, modelMaterial);
                         AddLayerMesh(layerGroup, fillLayer, fillMaterial);
@@ -708,6 +712,10 @@ namespace LanriLix.Extend.Loaders
                 }
                 text = null;
                 buffer = null;
+                modelLayer.Clear();
+                fillLayer.Clear();
+                supportLayer.Clear();
+                travelLayer.Clear();
                 if (stream != null)
                 {
                     stream.Close();
