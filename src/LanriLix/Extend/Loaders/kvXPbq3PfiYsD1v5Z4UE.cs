@@ -251,7 +251,7 @@ namespace LanriLix.Extend.Loaders  //代表加载器空间-Extend Loader
             byte[] buff = null;
             try
             {
-                stlFile = new FileStream(filename, FileMode.Open);
+                stlFile = new FileStream(filename, FileMode.Open, FileAccess.Read);
 
                 string facetPattern = "facet normal( +[\\d|\\.|\\+|\\-|e|E]+)( +[\\d|\\.|\\+|\\-|e|E]+)( +[\\d|\\.|\\+|\\-|e|E]+)";
                 string loopPattern = "vertex( +[\\d|\\.|\\+|\\-|e|E]+)( +[\\d|\\.|\\+|\\-|e|E]+)( +[\\d|\\.|\\+|\\-|e|E]+)";
@@ -498,10 +498,8 @@ namespace LanriLix.Extend.Loaders  //代表加载器空间-Extend Loader
                 }
                 else
                 {
-                    // The handle must be free before ParseAsciiStl reopens the file. That
-                    // FileStream constructor asks for read/write access, which the read-only
-                    // sharing of the File.OpenRead handle refuses with an IOException. The finally
-                    // block closes it again, and Close on a closed stream does nothing.
+                    // The handle is released before ParseAsciiStl reopens the file for reading.
+                    // The finally block closes it again, and Close on a closed stream does nothing.
                     br.Close();  //关闭二进制读取对象
                     fs.Close();  //关闭当前文件流
                     fs.Dispose();
@@ -632,7 +630,7 @@ namespace LanriLix.Extend.Loaders  //代表加载器空间-Extend Loader
             byte[] buff = null;
             try
             {
-                stlFile = new FileStream(filename, FileMode.Open);
+                stlFile = new FileStream(filename, FileMode.Open, FileAccess.Read);
 
                 string facetPattern = "facet normal( +[\\d|\\.|\\+|\\-|e|E]+)( +[\\d|\\.|\\+|\\-|e|E]+)( +[\\d|\\.|\\+|\\-|e|E]+)";
                 string loopPattern = "vertex( +[\\d|\\.|\\+|\\-|e|E]+)( +[\\d|\\.|\\+|\\-|e|E]+)( +[\\d|\\.|\\+|\\-|e|E]+)";
@@ -841,8 +839,8 @@ namespace LanriLix.Extend.Loaders  //代表加载器空间-Extend Loader
                 }
                 else
                 {
-                    // Closing br also closes fs, since br wraps it; the file must be free before
-                    // ParseAsciiStl reopens it with read/write access.
+                    // Closing br also closes fs, since br wraps it; the file is released before
+                    // ParseAsciiStl reopens it for reading.
                     br.Close();  //关闭二进制读取对象
                     fs.Close();  //关闭当前文件流
 
