@@ -27,7 +27,7 @@ namespace LanriLix.Materials
     {
       Color = Color.White;
       Ambient = Color.White;
-      Emissive = Color.FromArgb(255, 255, 255);
+      Emissive = Color.FromArgb(0, 0, 0);
       WrapRgb = new Vector3(1, 1, 1);
       Reflectivity = 1;
       RefractionRatio = (float) 0.98;
