@@ -392,22 +392,30 @@ namespace LordeRen
         {
             SlicerWorker.CancelAsync();
         }
+        private RunWorkerCompletedEventHandler completeHandler = null;
+        private ProgressChangedEventHandler progressHandler = null;
         /// <summary>
-        /// Ignored while a run is active. Each accepted call adds its handlers again, so callbacks
-        /// from earlier calls also fire.
+        /// Ignored while a run is active. Each accepted call replaces the handlers added by the
+        /// previous call.
         /// </summary>
         public void SliceAsync(SlicerCompleteCallback slicerComplete, SlicerProgressCallback slicerProgress = null)
         {
             if (SlicerWorker.IsBusy == true)
                 return;
+            SlicerWorker.RunWorkerCompleted -= completeHandler;
+            SlicerWorker.ProgressChanged -= progressHandler;
+            completeHandler = null;
+            progressHandler = null;
             if (slicerComplete != null)
             {
-                SlicerWorker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(slicerComplete);
+                completeHandler = new RunWorkerCompletedEventHandler(slicerComplete);
+                SlicerWorker.RunWorkerCompleted += completeHandler;
             }
             if (slicerProgress != null)
             {
                 SlicerWorker.WorkerReportsProgress = true;
-                SlicerWorker.ProgressChanged += new ProgressChangedEventHandler(slicerProgress);
+                progressHandler = new ProgressChangedEventHandler(slicerProgress);
+                SlicerWorker.ProgressChanged += progressHandler;
             }
             // Resets WaitForCancel's throttle so the new run sleeps at the first boundaries again.
             waitedPercent = 0;
