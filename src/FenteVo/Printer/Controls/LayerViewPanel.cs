@@ -99,7 +99,7 @@ namespace FenteVo.Printer.Controls
         {
             Graphics g = e.Graphics;
             // Width and height shrink by one so the 1-pixel border stays inside the painted area.
-            Rectangle borderRect = new Rectangle(e.ClipRectangle.X, e.ClipRectangle.Y, e.ClipRectangle.Width - 1, e.ClipRectangle.Height - 1);
+            Rectangle borderRect = new Rectangle(0, 0, this.layerMode.Width - 1, this.layerMode.Height - 1);
 
             GraphicsPath backRectPath = DrawRoundRect(borderRect.X, borderRect.Y, borderRect.Width, borderRect.Height, 8);
 

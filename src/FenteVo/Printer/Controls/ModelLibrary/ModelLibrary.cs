@@ -383,7 +383,7 @@ namespace FenteVo.Printer.Controls.ModelLibrary
             base.OnPaint(pe);
 
             Graphics g = pe.Graphics;
-            Rectangle rect = pe.ClipRectangle;
+            Rectangle rect = this.ClientRectangle;
 
             // Fills with the panel's background color, painting over the base rendering.
             g.FillRectangle(new SolidBrush(Color.FromArgb(240, 245, 250)), rect);

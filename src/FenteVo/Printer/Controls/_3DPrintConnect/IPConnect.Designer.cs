@@ -187,7 +187,7 @@ namespace FenteVo.Printer.Controls._3DPrintConnect
 
         private void paint_event(object sender, PaintEventArgs e)
         {
-            Rectangle rect = e.ClipRectangle;
+            Rectangle rect = this.ClientRectangle;
             e.Graphics.FillRectangle(new SolidBrush(Color.FromArgb(201, 214, 224)),
                  new Rectangle(rect.X, rect.Y + 1, rect.Width, rect.Height));
         }

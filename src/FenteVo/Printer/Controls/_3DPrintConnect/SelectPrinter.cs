@@ -53,9 +53,9 @@ namespace FenteVo.Printer.Controls._3DPrintConnect
         #region Event
         private void control_Paint(object sender, PaintEventArgs e)
         {
-            Rectangle rectangle = e.ClipRectangle;
-            // Fill starts one pixel below the clip top, so a full repaint leaves a 1-pixel line of
-            // BackColor (219,225,232) above the label-coloured area.
+            Rectangle rectangle = this.ClientRectangle;
+            // Fill starts one pixel below the top, so a 1-pixel line of BackColor (219,225,232)
+            // stays above the label-coloured area.
             e.Graphics.FillRectangle(new SolidBrush(Color.FromArgb(201, 214, 224)), new Rectangle(rectangle.X, rectangle.Y + 1, rectangle.Width, rectangle.Height - 1));
         }
         #endregion
