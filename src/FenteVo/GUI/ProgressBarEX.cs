@@ -13,6 +13,8 @@ namespace FenteVo.GUI
     {
         #region 变量
 
+        private System.Windows.Forms.ToolTip ttip;
+
         /// <summary>
         /// 圆角弧度
         /// </summary>
@@ -112,7 +114,8 @@ namespace FenteVo.GUI
             base.OnMouseHover(e);
             if (IsToolTip)
             {
-                ToolTip ttip = new System.Windows.Forms.ToolTip();
+                if (ttip == null)
+                    ttip = new System.Windows.Forms.ToolTip();
                 // Shows Value followed by a percent sign, which reads as a percentage only while
                 // Maximum is 100.
                 ttip.SetToolTip(this, "当前进度" + Value.ToString() + "%");

@@ -20,12 +20,15 @@ namespace FenteVo.GUI
         [Description("提示")]
         public String ToolTip { get; set; }
 
+        private System.Windows.Forms.ToolTip ttip;
+
         protected override void OnMouseHover(EventArgs e)
         {
             base.OnMouseHover(e);
-            // In this type position ToolTip names the Windows Forms class. As the argument below,
-            // the same name reads this control's string property.
-            ToolTip ttip = new System.Windows.Forms.ToolTip();
+            // One ToolTip is created on the first hover; the argument below reads this control's
+            // string property ToolTip.
+            if (ttip == null)
+                ttip = new System.Windows.Forms.ToolTip();
             ttip.SetToolTip(this, ToolTip);
             ttip.Active = true;
         }
