@@ -87,6 +87,7 @@ namespace FenteVo.Printer.Controls
 
         private void pxRotate90_Click(object sender, EventArgs e)
         {
+            if (object3D == null) return;
             // The rotation is cloned before any axis changes, so the undo command gets the prior
             // state.
             Euler oldRotation = object3D.Rotation.Clone();
@@ -100,6 +101,7 @@ namespace FenteVo.Printer.Controls
 
         private void nxRotate90_Click(object sender, EventArgs e)
         {
+            if (object3D == null) return;
             Euler oldRotation = object3D.Rotation.Clone();
             object3D.Rotation.X = ExpressTransform(xRotation, -90f);
             mainForm.commandManager.RotateObjectCommand(object3D, oldRotation, object3D.Rotation);
@@ -109,6 +111,7 @@ namespace FenteVo.Printer.Controls
 
         private void pyRotate90_Click(object sender, EventArgs e)
         {
+            if (object3D == null) return;
             Euler oldRotation = object3D.Rotation.Clone();
             object3D.Rotation.Y = ExpressTransform(yRotation, 90f);
             mainForm.commandManager.RotateObjectCommand(object3D, oldRotation, object3D.Rotation);
@@ -118,6 +121,7 @@ namespace FenteVo.Printer.Controls
 
         private void nyRotate90_Click(object sender, EventArgs e)
         {
+            if (object3D == null) return;
             Euler oldRotation = object3D.Rotation.Clone();
             object3D.Rotation.Y = ExpressTransform(yRotation, -90f);
             mainForm.commandManager.RotateObjectCommand(object3D, oldRotation, object3D.Rotation);
@@ -127,6 +131,7 @@ namespace FenteVo.Printer.Controls
 
         private void pzRotate90_Click(object sender, EventArgs e)
         {
+            if (object3D == null) return;
             Euler oldRotation = object3D.Rotation.Clone();
             object3D.Rotation.Z = ExpressTransform(zRotation, 90f);
             mainForm.commandManager.RotateObjectCommand(object3D, oldRotation, object3D.Rotation);
@@ -136,6 +141,7 @@ namespace FenteVo.Printer.Controls
 
         private void nzRotate90_Click(object sender, EventArgs e)
         {
+            if (object3D == null) return;
             Euler oldRotation = object3D.Rotation.Clone();
             object3D.Rotation.Z = ExpressTransform(zRotation, -90f);
             mainForm.commandManager.RotateObjectCommand(object3D, oldRotation, object3D.Rotation);
@@ -145,6 +151,7 @@ namespace FenteVo.Printer.Controls
 
         private void rotateReset_Click(object sender, EventArgs e)
         {
+            if (object3D == null) return;
             Euler oldRotation = object3D.Rotation.Clone();
             object3D.Rotation.X = 0f;
             object3D.Rotation.Y = 0f;
@@ -164,6 +171,7 @@ namespace FenteVo.Printer.Controls
         /// </summary>
         private void xRotation_Leave(object sender, EventArgs e)
         {
+            if (object3D == null) return;
             Euler oldRotation = object3D.Rotation.Clone();
             object3D.Rotation.X = ExpressTransform(xRotation, 0f);
             mainForm.commandManager.RotateObjectCommand(object3D, oldRotation, object3D.Rotation);
@@ -173,6 +181,7 @@ namespace FenteVo.Printer.Controls
 
         private void yRotation_Leave(object sender, EventArgs e)
         {
+            if (object3D == null) return;
             Euler oldRotation = object3D.Rotation.Clone();
             object3D.Rotation.Y = ExpressTransform(yRotation, 0f);
             mainForm.commandManager.RotateObjectCommand(object3D, oldRotation, object3D.Rotation);
@@ -182,6 +191,7 @@ namespace FenteVo.Printer.Controls
 
         private void zRotation_Leave(object sender, EventArgs e)
         {
+            if (object3D == null) return;
             Euler oldRotation = object3D.Rotation.Clone();
             object3D.Rotation.Z = ExpressTransform(zRotation, 0f);
             mainForm.commandManager.RotateObjectCommand(object3D, oldRotation, object3D.Rotation);
@@ -191,6 +201,7 @@ namespace FenteVo.Printer.Controls
 
         private void xRotation_KeyUp(object sender, KeyEventArgs e)
         {
+            if (object3D == null) return;
             // Only Return commits. Other keys just edit the text until focus leaves.
             if (e.KeyCode == Keys.Return)
             {
@@ -204,6 +215,7 @@ namespace FenteVo.Printer.Controls
 
         private void yRotation_KeyUp(object sender, KeyEventArgs e)
         {
+            if (object3D == null) return;
             if (e.KeyCode == Keys.Return)
             {
                 Euler oldRotation = object3D.Rotation.Clone();
@@ -216,6 +228,7 @@ namespace FenteVo.Printer.Controls
 
         private void zRotation_KeyUp(object sender, KeyEventArgs e)
         {
+            if (object3D == null) return;
             if (e.KeyCode == Keys.Return)
             {
                 Euler oldRotation = object3D.Rotation.Clone();
