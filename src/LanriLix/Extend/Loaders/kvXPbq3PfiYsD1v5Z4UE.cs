@@ -110,6 +110,8 @@ namespace LanriLix.Extend.Loaders  //代表加载器空间-Extend Loader
         }
 
         protected abstract void DoLoadWork(object sender, DoWorkEventArgs e);
+        private RunWorkerCompletedEventHandler completeHandler = null;
+        private ProgressChangedEventHandler progressHandler = null;
         public void LoadeAsync(string fileName, LoaderCompleteCallback loaderComplete,
                                 LoaderProgressCallback loaderProgress = null)
         {
@@ -120,18 +122,23 @@ namespace LanriLix.Extend.Loaders  //代表加载器空间-Extend Loader
                 return;
             }
 
+            LoaderWorker.RunWorkerCompleted -= completeHandler;
+            LoaderWorker.ProgressChanged -= progressHandler;
+            completeHandler = null;
+            progressHandler = null;
             if (loaderComplete != null)
             {
-                // Handlers are added on every call and never removed, so a reused loader invokes
-                // every callback registered so far. WorkerReportsProgress also stays true once
-                // set.
-                LoaderWorker.RunWorkerCompleted += loaderComplete.Invoke;
+                // Each call replaces the handlers added by the previous call. WorkerReportsProgress
+                // stays true once set.
+                completeHandler = loaderComplete.Invoke;
+                LoaderWorker.RunWorkerCompleted += completeHandler;
             }
 
             if (loaderProgress != null)
             {
                 LoaderWorker.WorkerReportsProgress = true;
-                LoaderWorker.ProgressChanged += loaderProgress.Invoke;
+                progressHandler = loaderProgress.Invoke;
+                LoaderWorker.ProgressChanged += progressHandler;
             }
 
             waitedPercent = 0;
