@@ -77,7 +77,7 @@ namespace FenteVo.Printer.Controls._3DPrintConnect.New
             try
             {
                 // The file lies beside the executable (a ".\" path names no folder off Windows).
-                FileStream fileStream = new FileStream(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PrinterConfig.json"), FileMode.Open);
+                FileStream fileStream = new FileStream(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "PrinterConfig.json"), FileMode.Open, FileAccess.Read);
                 StreamReader sr = new StreamReader(fileStream, Encoding.UTF8);
                 string result = sr.ReadToEnd();
                 sr.Close();
