@@ -90,13 +90,20 @@ namespace FenteVo.Printer.Controls._3DPrintConnect
         }
 
         /// <summary>
-        /// Returns at once; zipping runs on a new thread and any exception there is not caught.
+        /// Returns at once; zipping runs on a new thread and an exception there is shown as a message.
         /// </summary>
         public static void CreateZipFile(string topDirectoryName, string zipedFileName, string password, Action<object> Action)
         {
             Thread thread = new Thread(() =>
             {
-                ZipFiles(topDirectoryName, zipedFileName, password, Action);
+                try
+                {
+                    ZipFiles(topDirectoryName, zipedFileName, password, Action);
+                }
+                catch (Exception ex)
+                {
+                    MessageBoxEx.ShowMessage("提示", ex.Message, MessageType.Information);
+                }
             });
             thread.Start();
         }
