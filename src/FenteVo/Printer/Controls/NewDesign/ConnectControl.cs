@@ -113,8 +113,11 @@ namespace FenteVo.Printer.Controls.NewDesign
         {
             // Places the check mark 56 px plus the status text width from the left, e.g. 44 px of
             // text puts it at x = 100.
-            SizeF size = (sender as Label).CreateGraphics().MeasureString(StatusText.Text, StatusText.Font);
-            con_okpic.Location = new Point((int)(56 + size.Width), con_okpic.Location.Y);
+            using (Graphics g = (sender as Label).CreateGraphics())
+            {
+                SizeF size = g.MeasureString(StatusText.Text, StatusText.Font);
+                con_okpic.Location = new Point((int)(56 + size.Width), con_okpic.Location.Y);
+            }
         }
 
         protected override void Dispose(bool disposing)

@@ -247,11 +247,13 @@ namespace FenteVo.Printer.Controls._3DPrintConnect
         private void button_enableChanged(object sender, EventArgs e)
         {
             System.Windows.Forms.Control signInBtn = this.confirm_connection;
-            Graphics g = Graphics.FromHwnd(signInBtn.Handle);
-            Rectangle rect = signInBtn.ClientRectangle;
-            GraphicsPath path = GetRoundedRectPath(rect, confirm_connection.Radius);
-            g.FillPath(new SolidBrush(confirm_connection.EnterBackColor), path);
-            this.confirm_connection.DrawText(rect, g, confirm_connection.EnterFontColor);
+            using (Graphics g = Graphics.FromHwnd(signInBtn.Handle))
+            {
+                Rectangle rect = signInBtn.ClientRectangle;
+                GraphicsPath path = GetRoundedRectPath(rect, confirm_connection.Radius);
+                g.FillPath(new SolidBrush(confirm_connection.EnterBackColor), path);
+                this.confirm_connection.DrawText(rect, g, confirm_connection.EnterFontColor);
+            }
         }
         private void setcontrolstatus()
         {
