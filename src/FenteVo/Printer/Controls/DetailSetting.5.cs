@@ -113,9 +113,10 @@ namespace FenteVo.Printer.Controls
                         // The user profile is already deleted at this point, so the replacement is
                         // loaded from the first entry of the refreshed list. An empty template
                         // list would make index 0 throw here.
-                        localTemplateData = AwTemplate.FindTemplateDataByName(localTemplateData.PrinterName, CommonData.TemplateName2Key(CommonData.templateList[0]), localFilamentData1.Name, false, out str);
-                        if (localTemplateData != null)
+                        var firstTemplate = AwTemplate.FindTemplateDataByName(localTemplateData.PrinterName, CommonData.TemplateName2Key(CommonData.templateList[0]), localFilamentData1.Name, false, out str);
+                        if (firstTemplate != null)
                         {
+                            localTemplateData = firstTemplate;
                             SettingCallback?.Invoke(localTemplateData, localFilamentData1, localFilamentData2);
                             Close();
                         }
