@@ -101,8 +101,13 @@ namespace FenteVo.GUI
             g.FillPath(new SolidBrush(Color.FromArgb(255, 255, 255)), FormPath);
             // Filling white and then clipping to the same path hides the Aquamarine background
             // outside the rounded corners.
-            this.Region = new Region(FormPath);
+            if (this.Region == null || regionSize != Size)
+            {
+                this.Region = new Region(FormPath);
+                regionSize = Size;
+            }
         }
+        private Size regionSize;
 
         private GraphicsPath GetRoundedRectPath(Rectangle rect, int radius)
         {

@@ -26,8 +26,8 @@ namespace FenteVo.Printer.Controls
         }
 
         /// <summary>
-        /// Runs on every paint. ResizeRedraw makes a resize repaint, so the clip region follows the
-        /// new size.
+        /// Runs on every paint; the clip region is set again when the size has changed. ResizeRedraw
+        /// makes a resize repaint, so the clip region follows the new size.
         /// </summary>
         public void SetWindowRegion(Graphics g)
         {
@@ -40,8 +40,13 @@ namespace FenteVo.Printer.Controls
             FormPath = this.GetRoundedRectPath(rect, 10);
             g.FillPath(new SolidBrush(this.BackColor), FormPath);
             
-            this.Region = new Region(FormPath);
+            if (this.Region == null || regionSize != Size)
+            {
+                this.Region = new Region(FormPath);
+                regionSize = Size;
+            }
         }
+        private Size regionSize;
 
         /// <summary>
         /// Each corner arc's bounding square has side `radius`, so the drawn curve radius is half

@@ -31,7 +31,8 @@ namespace FenteVo.Printer.Controls
             // so no handler runs for it. This call sets the active left image, which would
             // otherwise stay inactive.
             UpdateRadioImage();
-            // The region is rebuilt on every paint, so the shaped outline follows any size change.
+            // The region is rebuilt on the first paint after a size change, so the shaped outline
+            // follows it.
             Paint += new PaintEventHandler(control_Paint);
 
         }
@@ -42,8 +43,13 @@ namespace FenteVo.Printer.Controls
             // One pixel is taken off the width and height so the right and bottom edges of the
             // path fall on the last pixel column and row inside the control.
             FormPath = GetRoundedRectPath(rect.X, rect.Y, rect.Width - 1, rect.Height - 1, 10);
-            this.Region = new Region(FormPath);
+            if (this.Region == null || regionSize != Size)
+            {
+                this.Region = new Region(FormPath);
+                regionSize = Size;
+            }
         }
+        private Size regionSize;
         private void control_Paint(object sender, PaintEventArgs e)
         {
             SetWindowRegion();

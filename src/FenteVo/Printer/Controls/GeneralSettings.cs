@@ -72,8 +72,8 @@ namespace FenteVo.Printer.Controls
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
-            // The region is rebuilt on every paint so the rounded outline follows the current
-            // Width and Height.
+            // The region is rebuilt on a paint after a size change, so the rounded outline follows
+            // the current Width and Height.
             SetWindowRegion(e.Graphics);
         }
         /// <summary>
@@ -88,8 +88,13 @@ namespace FenteVo.Printer.Controls
             var rect = new Rectangle(0, 0, this.Width, this.Height);
             gp = GetRoundedRectPath(rect, 10);
             g.FillPath(new System.Drawing.SolidBrush(Color.FromArgb(255, 255, 255)), gp);
-            this.Region = new System.Drawing.Region(gp);
+            if (this.Region == null || regionSize != Size)
+            {
+                this.Region = new System.Drawing.Region(gp);
+                regionSize = Size;
+            }
         }
+        private Size regionSize;
         private System.Drawing.Drawing2D.GraphicsPath GetRoundedRectPath(Rectangle rect, int radius)
         {
             // Arcs are always 10 px across, whatever radius is passed. In a 604-wide window the

@@ -70,9 +70,14 @@ namespace FenteVo.Printer.Controls
             Rectangle rect = new Rectangle(0, 0, this.Width, this.Height);
             GraphicsPath path = GetRoundedRectPath(rect, Radius);
             g.FillPath(new SolidBrush(Color.FromArgb(243, 243, 243)), path);
-            // The region is rebuilt on every paint, so the clip follows the current size.
-            this.Region = new Region(path);
+            // The region is rebuilt when the size has changed, so the clip follows the current size.
+            if (this.Region == null || regionSize != Size)
+            {
+                this.Region = new Region(path);
+                regionSize = Size;
+            }
         }
+        private Size regionSize;
         /// <summary>
         /// 圆角计算方法：获取某矩形的圆角路径
         /// </summary>

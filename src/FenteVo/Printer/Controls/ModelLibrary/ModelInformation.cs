@@ -51,12 +51,17 @@ namespace FenteVo.Printer.Controls.ModelLibrary
 			g.CompositingQuality = CompositingQuality.HighQuality;
 			g.InterpolationMode = InterpolationMode.HighQualityBicubic;
 			Rectangle rect = new Rectangle(0, 0, base.Width, base.Height);
-			// Rebuilt on every paint so the rounded clip follows the current Width and Height of
-			// the borderless form.
+			// Rebuilt when the size has changed, so the rounded clip follows the current Width and
+			// Height of the borderless form.
 			path = this.GetRoundedRectPath(rect, 10);
 			g.FillPath(new System.Drawing.SolidBrush(base.BackColor), path);
-			base.Region = new System.Drawing.Region(path);
+			if (base.Region == null || regionSize != Size)
+			{
+				base.Region = new System.Drawing.Region(path);
+				regionSize = Size;
+			}
 		}
+		private Size regionSize;
 		/// <summary>
 		/// The arc box is radius pixels square, so radius 10 gives 10x10 corner boxes. The arcs run
 		/// 180°, 270°, 0°, 90° (top-left, top-right, bottom-right, bottom-left) and reuse one

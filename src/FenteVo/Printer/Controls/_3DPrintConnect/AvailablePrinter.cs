@@ -66,7 +66,7 @@ namespace FenteVo.Printer.Controls._3DPrintConnect
 		}
 
 		/// <summary>
-		/// The region is rebuilt on every paint and resize so the corners follow the current size.
+		/// The region is rebuilt on a paint or resize after a size change, so the corners follow the current size.
 		/// </summary>
 		private void paint_event(object sender, PaintEventArgs e)
 		{
@@ -78,8 +78,13 @@ namespace FenteVo.Printer.Controls._3DPrintConnect
 			GraphicsPath graphicsPath = new GraphicsPath();
 			System.Drawing.Rectangle rect = new System.Drawing.Rectangle(0, 0, this.Width, this.Height);
 			graphicsPath = GetRoundedRectPath(rect, 8);
-			base.Region = new System.Drawing.Region(graphicsPath);
+			if (base.Region == null || regionSize != Size)
+			{
+				base.Region = new System.Drawing.Region(graphicsPath);
+				regionSize = Size;
+			}
 		}
+		private Size regionSize;
 
 		private GraphicsPath GetRoundedRectPath(System.Drawing.Rectangle rect, int radius)
 		{

@@ -32,8 +32,8 @@ namespace FenteVo.Printer.Controls._3DPrintConnect
 		public ConnectBox()
 		{
 			this.InitializeComponent();
-			// The window shape is reapplied on every paint, so the rounded outline follows the
-			// current Width and Height after any resize.
+			// The window shape is reapplied on the first paint after a size change, so the rounded
+			// outline follows the current Width and Height after any resize.
 			base.Paint += new PaintEventHandler(this.paint_event);
 		}
 
@@ -47,8 +47,13 @@ namespace FenteVo.Printer.Controls._3DPrintConnect
 			GraphicsPath graphicsPath = new GraphicsPath();
 			Rectangle rectangle = new Rectangle(0, 0, base.Width, base.Height);
 			graphicsPath = this.GetRoundedRectPath(rectangle, 8);
-			this.Region = new System.Drawing.Region(graphicsPath);
+			if (this.Region == null || regionSize != Size)
+			{
+				this.Region = new System.Drawing.Region(graphicsPath);
+				regionSize = Size;
+			}
 		}
+		private Size regionSize;
 
 		/// <summary>
 		/// Each corner arc is drawn in a radius-by-radius square. For a 320x240 form with radius 8,

@@ -70,8 +70,13 @@ namespace FenteVo.Printer.Controls._3DPrintConnect.New
 			g.InterpolationMode = InterpolationMode.HighQualityBicubic;
 			Rectangle rect = new Rectangle(0, 0, base.Width, base.Height);
 			roundedRectPath = GetRoundedRectPath(rect, 20);
-			base.Region = new Region(roundedRectPath);
+			if (base.Region == null || regionSize != Size)
+			{
+				base.Region = new Region(roundedRectPath);
+				regionSize = Size;
+			}
 		}
+		private Size regionSize;
 
 		private GraphicsPath GetRoundedRectPath(Rectangle rect, int radius)
 		{

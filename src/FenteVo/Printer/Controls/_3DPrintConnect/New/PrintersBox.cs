@@ -261,10 +261,15 @@ namespace FenteVo.Printer.Controls._3DPrintConnect.New
             // GetRoundedRectPath uses the radius as the arc box size, so 8 gives 8x8 arc boxes,
             // that is, corners of radius 4.
             FormPath = GetRoundedRectPath(rect, 8);
-            // Rebuilt on each paint and resize so the clip follows the current size, including
-            // after folding.
-            this.Region = new System.Drawing.Region(FormPath);
+            // Rebuilt when the size has changed, so the clip follows the current size, including
+            // after folding; setting it on every paint would paint again without end.
+            if (this.Region == null || regionSize != Size)
+            {
+                this.Region = new System.Drawing.Region(FormPath);
+                regionSize = Size;
+            }
         }
+        private System.Drawing.Size regionSize;
         /// <summary>
         /// 获取一个带圆弧的矩形的Path
         /// </summary>
