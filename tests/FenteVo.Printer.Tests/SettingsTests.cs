@@ -210,10 +210,15 @@ namespace FenteVo.Printer.Tests
                     CheckBox unsaved = Find<CheckBox>(win, "unsaved_template");
                     unsaved.Checked = !unsaved.Checked;
                     Find<ComboBox>(win, "font_type").SelectedItem = "宋体";
+                    CheckBox firmwareTips = Find<CheckBox>(win, "checkBox9");
+                    Assert.Equal("固件更新提示", firmwareTips.Text);
+                    firmwareTips.Checked = !firmwareTips.Checked;
                 }
                 Assert.Equal("30", AwGeneralSettingsData.FindAttributesData(4).value);
                 Assert.NotEqual(before.First(s => s.ID == 5).value, AwGeneralSettingsData.FindAttributesData(5).value);
                 Assert.Equal("宋体", CommonSetting.m_font);
+                Assert.NotEqual(before.First(s => s.ID == 25).value, AwGeneralSettingsData.FindAttributesData(25).value);
+                Assert.Equal(before.First(s => s.ID == 26).value, AwGeneralSettingsData.FindAttributesData(26).value);
             }
             finally
             {

@@ -162,6 +162,22 @@ namespace FenteVo.Printer.Tests
         }
 
         [Fact]
+        public void ParserTakesAFileWithoutLayerMarksAsOneLayerAndRelativeRetractionsAsTravel()
+        {
+            string file = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ".gcode");
+            File.WriteAllText(file, "G0 X1 Y1 Z0.2\nG1 X10 Y1 E1\n");
+            GcodeResult absolute = Parse(file, new PrinterParameter());
+            File.AppendAllText(file, "G91\nG1 X-5 E-0.5\nG1 Y5 X1 X2\n");
+            GcodeResult relative = Parse(file, new PrinterParameter());
+            File.Delete(file);
+
+            Func<GcodeResult, int> vertices = r => r.GcodeGroup.Children.Single().Children
+                .Sum(mesh => ((BufferAttribute<float>)((BufferGeometry)mesh.Geometry).Attributes["position"]).Array.Length);
+            Assert.True(vertices(absolute) > 0);
+            Assert.Equal(vertices(absolute), vertices(relative));
+        }
+
+        [Fact]
         public void ProfileValuesBecomeEngineOverrides()
         {
             AwTemplateData template = new AwTemplateData { LayerHeight = 0.2f, LineWidth = 0.4f, WallLineCount = 3, SpeedWallx = 45, InfillSparseDensity = 20, PrintTemperature1 = 205, RetractionSpeed1 = 30 };
