@@ -100,7 +100,7 @@ namespace FenteVo.Printer.AwSqlData
                     aw.titleValue = sqlReader.GetString(2);
                     aw.value = sqlReader.GetString(3);
                 }
-                return aw as AwMiscellaneous;
+                return aw;
             }
             catch
             {

@@ -207,9 +207,8 @@ namespace FenteVo.Printer.Controls.ModelLibrary
             }
             downList.CalculatePercent();
 
-            // Converts the controller's percent to a string and parses it back with the invariant
-            // culture, then truncates it, so 57.8 shows as 57 on the ring.
-            themeSon.ellipse.Value = (int)double.Parse(Convert.ToString(downList.percent, FenteVo.GUI.Commons.Common.InternationCI), FenteVo.GUI.Commons.Common.InternationCI);
+            // The controller's percent is truncated, so 57.8 shows as 57 on the ring.
+            themeSon.ellipse.Value = (int)downList.percent;
 
             // On completion the ring is removed by clearing the image's child controls, Status 1
             // is saved so the next listing skips the ring, and the preview is reloaded.
