@@ -90,19 +90,6 @@ namespace LanriLix.Extend.Loaders
         }
 
         /// <summary>
-        /// Gives the change along one axis: in absolute mode it is the difference of the two
-        /// positions, in relative mode the parsed value already is the change.
-        /// </summary>
-        private float delta(bool relative, float v1, float v2)
-        {
-            if (!relative)
-            {
-                return v2 - v1;
-            }
-            return v2;
-        }
-
-        /// <summary>
         /// Turns a parsed axis value into an absolute position; in relative mode it is added to the
         /// previous one, e.g. previous 10 plus value 2 gives 12.
         /// </summary>
@@ -633,9 +620,9 @@ namespace LanriLix.Extend.Loaders
                                     // either.
                                     if (!(new Vector3(next.X, next.Y, next.Z).Sub(new Vector3(state.X, state.Y, state.Z), null).Length < 1e-05))
                                     {
-                                        // A move extrudes when E grows; retractions and travel
-                                        // count as travel.
-                                        next.extruding = delta(false, state.E, next.E) > 0f;
+                                        // A move extrudes when E grows (next.E is absolute in
+                                        // both modes); retractions and travel count as travel.
+                                        next.extruding = next.E > state.E;
                                         if (!layerStart)
                                         {
                                             AddSegment(codeType, state, next, isVertexColor, isShowTravel);
