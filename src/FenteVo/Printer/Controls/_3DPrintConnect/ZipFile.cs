@@ -94,18 +94,7 @@ namespace FenteVo.Printer.Controls._3DPrintConnect
         /// </summary>
         public static void CreateZipFile(string topDirectoryName, string zipedFileName, string password, Action<object> Action)
         {
-            Thread thread = new Thread(() =>
-            {
-                try
-                {
-                    ZipFiles(topDirectoryName, zipedFileName, password, Action);
-                }
-                catch (Exception ex)
-                {
-                    MessageBoxEx.ShowMessage("提示", ex.Message, MessageType.Information);
-                }
-            });
-            thread.Start();
+            StartShowingFailure(() => ZipFiles(topDirectoryName, zipedFileName, password, Action));
         }
 
         /// <summary>
@@ -113,11 +102,20 @@ namespace FenteVo.Printer.Controls._3DPrintConnect
         /// </summary>
         public static void UnZipFile(string ZipFile, string TargetDirectory, string Password, bool OverWrite, Action<object> action)
         {
+            StartShowingFailure(() => UnZipFiles(ZipFile, TargetDirectory, Password, OverWrite, action));
+        }
+
+        /// <summary>
+        /// Runs work on a new thread; an exception there is shown as a message instead of ending
+        /// the process.
+        /// </summary>
+        private static void StartShowingFailure(Action work)
+        {
             Thread thread = new Thread(() =>
             {
                 try
                 {
-                    UnZipFiles(ZipFile, TargetDirectory, Password, OverWrite, action);
+                    work();
                 }
                 catch (Exception ex)
                 {
