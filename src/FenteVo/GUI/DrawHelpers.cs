@@ -1,4 +1,6 @@
+using System.Drawing;
 using System.Drawing.Drawing2D;
+using System.Windows.Forms;
 
 namespace FenteVo.GUI
 {
@@ -25,6 +27,20 @@ namespace FenteVo.GUI
             gp.AddArc(x, y + height - radius, radius, radius, 90, 90);
             gp.CloseFigure();
             return gp;
+        }
+
+        /// <summary>
+        /// Clips control to path when it has no region yet or its size differs from regionSize.
+        /// Setting a region repaints the window, so setting it on every paint would paint again
+        /// without end.
+        /// </summary>
+        public static void SetRegion(Control control, GraphicsPath path, ref Size regionSize)
+        {
+            if (control.Region == null || regionSize != control.Size)
+            {
+                control.Region = new Region(path);
+                regionSize = control.Size;
+            }
         }
     }
 

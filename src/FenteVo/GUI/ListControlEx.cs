@@ -101,11 +101,7 @@ namespace FenteVo.GUI
             g.FillPath(new SolidBrush(Color.FromArgb(255, 255, 255)), FormPath);
             // Filling white and then clipping to the same path hides the Aquamarine background
             // outside the rounded corners.
-            if (this.Region == null || regionSize != Size)
-            {
-                this.Region = new Region(FormPath);
-                regionSize = Size;
-            }
+            DrawHelpers.SetRegion(this, FormPath, ref regionSize);
         }
         private Size regionSize;
 

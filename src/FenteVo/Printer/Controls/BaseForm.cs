@@ -40,11 +40,7 @@ namespace FenteVo.Printer.Controls
             FormPath = this.GetRoundedRectPath(rect, 10);
             g.FillPath(new SolidBrush(this.BackColor), FormPath);
             
-            if (this.Region == null || regionSize != Size)
-            {
-                this.Region = new Region(FormPath);
-                regionSize = Size;
-            }
+            FenteVo.GUI.DrawHelpers.SetRegion(this, FormPath, ref regionSize);
         }
         private Size regionSize;
 

@@ -43,11 +43,7 @@ namespace FenteVo.Printer.Controls
             // One pixel is taken off the width and height so the right and bottom edges of the
             // path fall on the last pixel column and row inside the control.
             FormPath = GetRoundedRectPath(rect.X, rect.Y, rect.Width - 1, rect.Height - 1, 10);
-            if (this.Region == null || regionSize != Size)
-            {
-                this.Region = new Region(FormPath);
-                regionSize = Size;
-            }
+            DrawHelpers.SetRegion(this, FormPath, ref regionSize);
         }
         private Size regionSize;
         private void control_Paint(object sender, PaintEventArgs e)

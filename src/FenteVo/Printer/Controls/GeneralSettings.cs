@@ -88,11 +88,7 @@ namespace FenteVo.Printer.Controls
             var rect = new Rectangle(0, 0, this.Width, this.Height);
             gp = GetRoundedRectPath(rect, 10);
             g.FillPath(new System.Drawing.SolidBrush(Color.FromArgb(255, 255, 255)), gp);
-            if (this.Region == null || regionSize != Size)
-            {
-                this.Region = new System.Drawing.Region(gp);
-                regionSize = Size;
-            }
+            DrawHelpers.SetRegion(this, gp, ref regionSize);
         }
         private Size regionSize;
         private System.Drawing.Drawing2D.GraphicsPath GetRoundedRectPath(Rectangle rect, int radius)

@@ -34,11 +34,7 @@ namespace FenteVo.Printer.Controls
             // The path is filled with BackColor before the region is set, so the translucent
             // colour from SetMessage is drawn inside the rounded shape.
             g.FillPath(new SolidBrush(BackColor), FormPath);
-            if (this.Region == null || regionSize != Size)
-            {
-                this.Region = new Region(FormPath);
-                regionSize = Size;
-            }
+            FenteVo.GUI.DrawHelpers.SetRegion(this, FormPath, ref regionSize);
 
         }
         private Size regionSize;

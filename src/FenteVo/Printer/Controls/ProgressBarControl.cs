@@ -71,11 +71,7 @@ namespace FenteVo.Printer.Controls
             GraphicsPath path = GetRoundedRectPath(rect, Radius);
             g.FillPath(new SolidBrush(Color.FromArgb(243, 243, 243)), path);
             // The region is rebuilt when the size has changed, so the clip follows the current size.
-            if (this.Region == null || regionSize != Size)
-            {
-                this.Region = new Region(path);
-                regionSize = Size;
-            }
+            DrawHelpers.SetRegion(this, path, ref regionSize);
         }
         private Size regionSize;
         /// <summary>

@@ -55,11 +55,7 @@ namespace FenteVo.Printer.Controls.ModelLibrary
 			// Height of the borderless form.
 			path = this.GetRoundedRectPath(rect, 10);
 			g.FillPath(new System.Drawing.SolidBrush(base.BackColor), path);
-			if (base.Region == null || regionSize != Size)
-			{
-				base.Region = new System.Drawing.Region(path);
-				regionSize = Size;
-			}
+			FenteVo.GUI.DrawHelpers.SetRegion(this, path, ref regionSize);
 		}
 		private Size regionSize;
 		/// <summary>

@@ -78,11 +78,7 @@ namespace FenteVo.Printer.Controls._3DPrintConnect
 			GraphicsPath graphicsPath = new GraphicsPath();
 			System.Drawing.Rectangle rect = new System.Drawing.Rectangle(0, 0, this.Width, this.Height);
 			graphicsPath = GetRoundedRectPath(rect, 8);
-			if (base.Region == null || regionSize != Size)
-			{
-				base.Region = new System.Drawing.Region(graphicsPath);
-				regionSize = Size;
-			}
+			DrawHelpers.SetRegion(this, graphicsPath, ref regionSize);
 		}
 		private Size regionSize;
 

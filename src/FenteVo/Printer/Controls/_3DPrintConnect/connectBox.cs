@@ -47,11 +47,7 @@ namespace FenteVo.Printer.Controls._3DPrintConnect
 			GraphicsPath graphicsPath = new GraphicsPath();
 			Rectangle rectangle = new Rectangle(0, 0, base.Width, base.Height);
 			graphicsPath = this.GetRoundedRectPath(rectangle, 8);
-			if (this.Region == null || regionSize != Size)
-			{
-				this.Region = new System.Drawing.Region(graphicsPath);
-				regionSize = Size;
-			}
+			DrawHelpers.SetRegion(this, graphicsPath, ref regionSize);
 		}
 		private Size regionSize;
 

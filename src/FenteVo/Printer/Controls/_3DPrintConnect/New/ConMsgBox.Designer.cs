@@ -70,11 +70,7 @@ namespace FenteVo.Printer.Controls._3DPrintConnect.New
 			g.InterpolationMode = InterpolationMode.HighQualityBicubic;
 			Rectangle rect = new Rectangle(0, 0, base.Width, base.Height);
 			roundedRectPath = GetRoundedRectPath(rect, 20);
-			if (base.Region == null || regionSize != Size)
-			{
-				base.Region = new Region(roundedRectPath);
-				regionSize = Size;
-			}
+			DrawHelpers.SetRegion(this, roundedRectPath, ref regionSize);
 		}
 		private Size regionSize;
 

@@ -262,12 +262,8 @@ namespace FenteVo.Printer.Controls._3DPrintConnect.New
             // that is, corners of radius 4.
             FormPath = GetRoundedRectPath(rect, 8);
             // Rebuilt when the size has changed, so the clip follows the current size, including
-            // after folding; setting it on every paint would paint again without end.
-            if (this.Region == null || regionSize != Size)
-            {
-                this.Region = new System.Drawing.Region(FormPath);
-                regionSize = Size;
-            }
+            // after folding.
+            FenteVo.GUI.DrawHelpers.SetRegion(this, FormPath, ref regionSize);
         }
         private System.Drawing.Size regionSize;
         /// <summary>
