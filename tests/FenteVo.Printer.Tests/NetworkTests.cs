@@ -3,8 +3,12 @@ using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Text;
 using System.Threading;
+using System.Windows.Forms;
+using FenteVo.Printer.Controls._3DPrintConnect.New;
+using FenteVo.Printer.Controls.NewDesign;
 using FenteVo.Printer.SocketUtil.Entity;
 using FenteVo.Printer.SocketUtil.NetConnUtil;
 using PrinterStub;
@@ -81,6 +85,33 @@ namespace FenteVo.Printer.Tests
             PrinterInfo info = Connect("127.0.0.2", out object failure);
             Assert.Null(info);
             Assert.NotNull(failure);
+        }
+
+        [Fact]
+        public void ConnectWindow_RowFollowsEachStatusAndOnlyTheLastClickedRowConnects()
+        {
+            using (PrinterConWin win = new PrinterConWin())
+            {
+                PrintersBox box = Ui.Field<PrintersBox>(win, "printersBox");
+                IntPtr handle = box.Handle;
+                SocketHelper.PrinterList = new List<PrinterInfo> { new PrinterInfo() };
+                foreach (string status in new[] { "1", "2", "1" })
+                {
+                    box.SearchCompleteCallBack(new PrinterInfo { Name = "Bench", IPAddr = "127.0.0.1", Status = status, Type = "T1" });
+                }
+                box.SearchCompleteCallBack(new PrinterInfo { Name = "None", IPAddr = "127.0.0.2", Status = "1", Type = "T1" });
+                Assert.Equal(PrinterStatus.Ok, box.printerItemList[0].Status);
+                // The stand-in's answer to the first click waits for this thread, while the
+                // refresh button's CanClick lets a second click try an address without printer.
+                MethodInfo click = typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance);
+                click.Invoke(box.printerItemList[0], new object[] { EventArgs.Empty });
+                Thread.Sleep(1000);
+                box.CanClick = true;
+                click.Invoke(box.printerItemList[1], new object[] { EventArgs.Empty });
+                Ui.WaitUntil(() => box.CanClick, 15);
+                Assert.Equal(ConSatus.ConFalse, box.printerItemList[1].LinkStatus);
+                Assert.Null(win.ConPrinter);
+            }
         }
 
         [Fact]

@@ -146,6 +146,7 @@ namespace FenteVo.Printer.Controls._3DPrintConnect.New
                 {
                     // Status arrives as a numeric string; int.Parse throws on anything else.
                     printerItemList.Find(p => p.PInfo.IPAddr == pinfo.IPAddr).Status = (PrinterStatus)(int.Parse(pinfo.Status));
+                    item.Status = pinfo.Status;
                 }
             }
 
@@ -384,7 +385,7 @@ namespace FenteVo.Printer.Controls._3DPrintConnect.New
                 // and restores the row at once.
                 if (p.Status == PrinterStatus.Ok)
                 {
-                    SocketUtil.NetConnUtil.SocketHelper.ConnectPrinter(p.PInfo.IPAddr, ConPrinterECallBack, ConPrinterSCallBack);
+                    SocketUtil.NetConnUtil.SocketHelper.ConnectPrinter(p.PInfo.IPAddr, o => ConPrinterECallBack(p, o), info => ConPrinterSCallBack(p, info));
                 }
                 else
                 {
@@ -399,11 +400,13 @@ namespace FenteVo.Printer.Controls._3DPrintConnect.New
         /// <summary>
         /// 连接打印机回调函数
         /// </summary>
-        private void ConPrinterECallBack(object obj)
+        private void ConPrinterECallBack(PrinterLan row, object obj)
         {
             // A hidden control gets its window on the thread that first shows it (Mono), so socket
             // callbacks run on the UI thread.
-            if (InvokeRequired) { Invoke(new Action<object>(ConPrinterECallBack), obj); return; }
+            if (InvokeRequired) { Invoke(new Action<PrinterLan, object>(ConPrinterECallBack), row, obj); return; }
+            // A connection that a refresh and a later click have left behind changes nothing.
+            if (row != clickp) return;
             // clickp is the row from the last accepted click, so that row is the one shown as
             // failed.
             clickp.LinkStatus = ConSatus.ConFalse;
@@ -412,9 +415,10 @@ namespace FenteVo.Printer.Controls._3DPrintConnect.New
         /// <summary>
         /// 连接打印机成功后处理
         /// </summary>
-        private void ConPrinterSCallBack(PrinterInfo obj)
+        private void ConPrinterSCallBack(PrinterLan row, PrinterInfo obj)
         {
-            if (InvokeRequired) { Invoke(new Action<PrinterInfo>(ConPrinterSCallBack), obj); return; }
+            if (InvokeRequired) { Invoke(new Action<PrinterLan, PrinterInfo>(ConPrinterSCallBack), row, obj); return; }
+            if (row != clickp) return;
             // Any previously connected row is reset first, so at most one row shows as connected.
             List<PrinterLan> temp = printerItemList.Where(p => p.LinkStatus == ConSatus.ConTrue).ToList();
             if (temp.Count > 0)
