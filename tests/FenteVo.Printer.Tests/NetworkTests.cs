@@ -130,7 +130,8 @@ namespace FenteVo.Printer.Tests
         {
             printer.FailChunkOnce = 2;
             string file = GcodeFile();
-            Assert.Equal("", Upload(file, out bool failed, new List<int>()));
+            // Without a progress callback, as the upload allows.
+            Assert.Equal("", Upload(file, out bool failed, null));
             Assert.Equal(6, printer.ChunksReceived); // 5 chunks, the second one twice
             Assert.Equal(File.ReadAllBytes(file), File.ReadAllBytes(printer.LastFile));
         }
@@ -177,7 +178,7 @@ namespace FenteVo.Printer.Tests
             ManualResetEvent done = new ManualResetEvent(false);
             SocketHelper.UploadFileToPrint("127.0.0.1", file, null, o => failedBack = true, null,
                 (s, e) => { result = e.Error != null ? e.Error.Message : e.Result; done.Set(); },
-                (s, e) => { lock (progress) progress.Add(e.ProgressPercentage); });
+                progress == null ? null : (SocketHelper.UploadProgressCallback)((s, e) => { lock (progress) progress.Add(e.ProgressPercentage); }));
             Assert.True(done.WaitOne(30000));
             failed = failedBack;
             return result as string;

@@ -625,7 +625,7 @@ namespace FenteVo.Printer.SocketUtil.NetConnUtil
                             curIndex = 0;
                             toSendString = getUploadString(uploadFileInfo, curIndex);
                             onUploadFileMessage(clientSocket, svData, curIndex, toSendString);
-                            if (uploadWorker != null && svData.totalSeq != 0)
+                            if (args != null && uploadWorker.WorkerReportsProgress && svData.totalSeq != 0)
                             {
                                 uploadWorker.ReportProgress(curIndex * 100 / svData.totalSeq);
                             }
@@ -664,7 +664,7 @@ namespace FenteVo.Printer.SocketUtil.NetConnUtil
                                 retrytimes++;
                                 //开始传送数据码
                                 onUploadFileMessage(clientSocket, svData, curIndex, toSendString);
-                                if (uploadWorker != null && svData.totalSeq != 0)
+                                if (args != null && uploadWorker.WorkerReportsProgress && svData.totalSeq != 0)
                                 {
                                     uploadWorker.ReportProgress(curIndex * 100 / svData.totalSeq);
                                 }
@@ -695,7 +695,7 @@ namespace FenteVo.Printer.SocketUtil.NetConnUtil
                                 //开始传送数据码
                                 toSendString = getUploadString(uploadFileInfo, curIndex);
                                 onUploadFileMessage(clientSocket, svData, curIndex, toSendString);
-                                if (uploadWorker != null && svData.totalSeq != 0)
+                                if (args != null && uploadWorker.WorkerReportsProgress && svData.totalSeq != 0)
                                 {
                                     uploadWorker.ReportProgress(curIndex * 100 / svData.totalSeq);
                                 }
