@@ -70,8 +70,8 @@ namespace LanriLix.Loaders
             {
                 cache.Add(filename, image);
                 onLoad(image);
-                manager.ItemEnd(filename);
             }
+            manager.ItemEnd(filename);
             return image;
         }
     }

@@ -312,7 +312,7 @@ namespace FenteVo.Printer.Controls {
             labelTimeLapseX.Name = "labelTimeLapseX";
             labelTimeLapseX.Size = new System.Drawing.Size(100, 21);
             labelTimeLapseX.TabIndex = 48;
-            labelTimeLapseX.Text = "摄影位置Y";
+            labelTimeLapseX.Text = "摄影位置X";
             labelTimeLapseX.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // timeLapseX
