@@ -705,11 +705,8 @@ namespace FenteVo.GUI
                                 DisableImage.Width, DisableImage.Height));
                         break;
                     case System.Drawing.ContentAlignment.MiddleRight:
-                        // ImageRightPointX is used as the right edge of the image, measured from
-                        // the left of the control, not as a gap from the right side. With the
-                        // default of 2 the image starts off the left edge.
                         g.DrawImage(DisableImage,
-                            new Rectangle(ImageRightPointX - DisableImage.Width, this.Height / 2 - DisableImage.Height / 2,
+                            new Rectangle(this.Width - ImageRightPointX - DisableImage.Width, this.Height / 2 - DisableImage.Height / 2,
                                 DisableImage.Width, DisableImage.Height));
                         break;
 
@@ -761,7 +758,7 @@ namespace FenteVo.GUI
                         break;
                     case System.Drawing.ContentAlignment.MiddleRight:
                         g.DrawImage(this.Image,
-                            new Rectangle(ImageRightPointX - this.Image.Width, this.Height / 2 - this.Image.Height / 2,
+                            new Rectangle(this.Width - ImageRightPointX - this.Image.Width, this.Height / 2 - this.Image.Height / 2,
                                 this.Image.Width, this.Image.Height));
                         break;
                 }
@@ -813,7 +810,7 @@ namespace FenteVo.GUI
                         break;
                     case System.Drawing.ContentAlignment.MiddleRight:
                         g.DrawImage(HoverBackImage,
-                            new Rectangle(ImageRightPointX - HoverBackImage.Width, this.Height / 2 - HoverBackImage.Height / 2,
+                            new Rectangle(this.Width - ImageRightPointX - HoverBackImage.Width, this.Height / 2 - HoverBackImage.Height / 2,
                                 HoverBackImage.Width, HoverBackImage.Height));
                         break;
                 }
