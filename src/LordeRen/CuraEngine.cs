@@ -90,8 +90,8 @@ namespace LordeRen
         }
 
         /// <summary>
-        /// Starts the engine without waiting and without a cancellation check. Any exception,
-        /// including a failed start, is swallowed, so callers get no error.
+        /// Starts the engine without waiting and without a cancellation check. A failed
+        /// screenshot, save, delete or start reaches the caller as its exception.
         /// </summary>
         public override void RunSlice()
         {
@@ -151,6 +151,7 @@ namespace LordeRen
             }
             catch (Exception)
             {
+                throw;
             }
         }
 
