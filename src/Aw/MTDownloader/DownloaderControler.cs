@@ -206,8 +206,8 @@ namespace Aw.MTDownloader
                 {
                     var content = JsonConvert.SerializeObject(DownloadErrorList);
 
-                    // Create replaces the file. DownloaderControler_Img writes the same
-                    // downloads.json, so whichever Dispose runs last decides its content.
+                    // Create replaces the file. DownloaderControler_Img keeps its own
+                    // downloads_img.json.
                     WriteFile(content, "downloads.json", FileMode.Create);
                 }
                 catch (Exception)

@@ -135,14 +135,14 @@ namespace Aw.MTDownloader
         {
             int result = 0;
 
-            var ff = AppDomain.CurrentDomain.BaseDirectory + "\\downloads.json";
+            var ff = AppDomain.CurrentDomain.BaseDirectory + "\\downloads_img.json";
             if (File.Exists(ff))
             {
                 try
                 {
                     var sr = new StreamReader(ff);
-                    // Reads the same downloads.json as DownloaderControler, so both may re-add the
-                    // same saved entries. Read or parse errors are swallowed and give 0.
+                    // Reads its own downloads_img.json, apart from DownloaderControler's
+                    // downloads.json. Read or parse errors are swallowed and give 0.
                     DownloadErrorList = JsonConvert.DeserializeObject<IList<Downloader>>(sr.ReadToEnd());
                     sr.Close();
                     if (DownloadErrorList != null)
@@ -188,7 +188,7 @@ namespace Aw.MTDownloader
         {
             
             // Only EndedWithError downloads are saved. An empty result leaves any earlier
-            // downloads.json untouched.
+            // downloads_img.json untouched.
             DownloadErrorList = new List<Downloader>();
             if (DownloadList != null && DownloadList.Count > 0)
             {
@@ -207,8 +207,9 @@ namespace Aw.MTDownloader
                 {
                     var content = JsonConvert.SerializeObject(DownloadErrorList);
 
-                    // Create overwrites whatever DownloaderControler wrote to this file.
-                    WriteFile(content, "downloads.json", FileMode.Create);
+                    // Create replaces this controller's earlier list; DownloaderControler keeps its
+                    // own downloads.json.
+                    WriteFile(content, "downloads_img.json", FileMode.Create);
                 }
                 catch (Exception)
                 {
